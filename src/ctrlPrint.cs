@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using QSoft.QDB3;
 using QSoft;
-using XmlTagManagement;
 using System.IO;
 
 namespace Xtream.Windows.Panels

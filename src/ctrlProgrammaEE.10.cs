@@ -6,13 +6,10 @@ namespace Xtream.Windows.Panels {
     using CoreLib;
     using CoreLib.EEProm;
     using CoreLib.Class;
-    using CoreLib.Protocol;
     using CoreLib.Class.Utils;
 
     using Xtream.Properties;
     using Xtream.Class;
-    using Xtream.Class.Db;
-    using Xtream.DebugUtils;
     using Xtream.EEprom;
     using Xtream.EEprom.CustomBitmaps;
     using Xtream.MyUserControls;

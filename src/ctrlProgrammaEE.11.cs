@@ -3,21 +3,13 @@
 using System;
 using System.Windows.Forms;
 
-using Xtream.MyClass;
-using Xtream.MainPanels;
-using CustomTooltip;
 
 using CoreLib;
 using CoreLib.Class.Utils;
-using Qsoft;
 using Xtream.Class;
-using Xtream.Controls;
 using Xtream.EEprom;
-using Xtream.EEprom.Settings;
 using Xtream.EEprom.CustomBitmaps;
 using Xtream.MyUserControls;
-using Xtream.GestioneProgetto;
-using Xtream.GestioneHardware;
 using CoreLib.EEProm;
 
 #endregion

@@ -1,55 +1,20 @@
 namespace Xtream.Windows.Panels
 {
     using CoreLib;
-    using CoreLib.BLL;
     using CoreLib.Class.Utils;
     using CoreLib.EEProm;
-    using CoreLib.UI;
-    using CoreLib.UI.Utils;
     using PdfSharp.Pdf;
     using PdfSharp.Pdf.IO;
-    using QPrint;
     using QSoft;
-    using QSoft.CLF;
-    using QSoft.QUI.Utility;
     using System;
-    using System.CommonLF;
-    using System.CommonLF.Extensions;
-    using System.CommonLF.QReports;
-    using System.CommonLF.QReports.Shapes;
-    using System.CommonLF.QUI.QControls;
-    using System.CommonLF.QUI.Utility;
-    using System.CommonLF.UI;
-    using System.CommonLF.UI.Contract;
-    using System.CommonLF.UI.CustomControls;
-    using System.CommonLF.UI.Utils;
     using System.IO;
     using System.Linq;
     using System.Runtime.CompilerServices;
-    using System.Speech.Synthesis;
     using System.Text;
     using System.Windows.Forms;
-    using System.XtreamUI;
-    using System.XtreamUI.Utility;
     using Xtream.EEprom;
     using Xtream.EEprom.CustomBitmaps;
-    using Xtream.Languages;
-    using Xtream.Report;
-    using Xtream.Report.Contract;
-    using Xtream.Report.Shapes;
-    using Xtream.SDK.Firmware;
-    using Xtream.SDK.XProgrammer;
-    using Xtream.SDK.XProgrammer.Contract;
-    using Xtream.SDK.XProgrammer.Logic;
     using Xtream.Windows;
-    using Xtream.Windows.Admin.Deprecated;
-    using Xtream.Windows.CORE;
-    using Xtream.Windows.CORE.Printer;
-    using Xtream.Windows.Printing;
-    using Xtream.Windows.Printing.Managers;
-    using Xtream.Windows.Printing.Objects;
-    using Xtream.Windows.Printing.Reports;
-    using Xtream.Windows.Printing.Reports.Abstract;
 
     public partial class ctrlProgrammaEE : UserControl
     {

@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using System.IO;
 using CoreLib;
 using CoreLib.EEProm;
-using CoreLib.Class.Mappe;
 using CoreLib.Class.Utils;
-using Custom.Controls.UI;
 using Xtream.MyUserControls;
-using QPrint;
 using System.Media;
 
 

@@ -6,7 +6,6 @@ using System.IO;
 using Xtream.EEprom;
 using CoreLib;
 using CoreLib.EEProm;
-using Q.QArchive;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Xtream.Windows.Panels

@@ -6,9 +6,7 @@ using CoreLib.Class.Utils;
 using Xtream.EEprom;
 using Xtream.Class;
 using Xtream.MyUserControls;
-using CoreLib.QSoft;
 using Xtream.EEprom.CustomBitmaps;
-using Xtream.Protocol;
 
 namespace Xtream.Windows.Panels
 {

@@ -1,6 +1,5 @@
 #region "Import"
 using CoreLib.EEProm;
-using CoreLib.Forms;
 using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

@@ -1,36 +1,16 @@
 #region Using directives
 // + DaTabase
-using QDBLib;
-using QDBLib.Table;
 // + QDB3
-using QDB3_COM.DD;
-using QDB3_COM.Presenter;
-using QDB3_COM.Panel;
 // + QSoft
-using QSoft.Query.Scintilla;
 // + System
 using System.Drawing;
 using System.Windows.Forms;
 // + XPExplorerBar
-using XPExplorerBar.XPExplorerBar;
-using XPExplorerBar.XPExplorerBar.XPExplorerBarControl;
-using XPExplorerBar.XPExplorerBar.XPExplorerBarControlItems;
 // + Xtream
 using Xtream.EEprom;
-using Xtream.Windows.UserControls;
-using Xtream.Windows.Forms;
-using Xtream.Classi;
 using CoreLib.Class;
-using CoreLib.Class.Log;
-using CoreLib.DataTable;
 // + .Net Framework
-using Xtream.Windows.Presenter;
-using Xtream.Windows.Service;
-using Xtream.EEprom.Class;
-using Xtream.Windows.DD;
-using Xtream.Classi.dbSTRUTT;
 using CoreLib.EEProm;
-using Xtream.Classi.dbRIF;
 using CmbItem = CoreLib.Class.Utils.CmbItem;
 #endregion
 

@@ -5,7 +5,6 @@ using Xtream.MyUserControls;
 using Xtream.Class;
 using Xtream.EEprom;
 using System.Drawing;
-using Xtream.Forms;
 
 
 using CoreLib.Class;

@@ -11,33 +11,16 @@ using ICSharpCode.SharpZipLib.Zip;
 
 using System.Linq;
 
-using CalvaTix.QSystem;
-using CalvaTix.QDB;
-using CalvaTix.QType;
 
 using Xtream;
-using Xtream.System;
 using Xtream.Class;
-using Xtream.Windows.ParamForm;
 using Xtream.MyUserControls;
 using Xtream.EEprom;
-using Xtream.Connections;
-using Xtream.Class.Zone;
-using Xtream.Class.Alimentatore;
-using SafeLogic;
 
-using System.Speech.Synthesis;
 
-using MakeConfigurationXml;
-using CalvaTix.QPrint;
 using CoreLib.Connections;
-using CoreLib.EnEx;
 using CoreLib.EEProm;
-using CoreLib.Class.DB;
-using CoreLib.Class.Network;
 using CoreLib.Class.Utils;
-using CoreLib.Class.Menu3;
-using CoreLib.Class.Alimentatore;
 using Dotnetrix.Controls;
 
 

@@ -4,14 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Management;
-using Calvatix;
-using QT;
-using Calvatix.Windows.Controls;
 using Dotnetrix.Controls;
 
-using Xtream.Windows.Controls;
-using Xtream.Windows.Forms;
 
 
 

@@ -6,13 +6,8 @@ using System.Windows.Forms;
 using Xtream.EEprom;
 using CoreLib.Connections;
 using CoreLib.EEProm;
-using System.Speech.Synthesis;
 using System.Data.SqlTypes;
-using Xtream.UI.Constant;
 using CoreLib.Class.Utils;
-using CoreLib.Lingue;
-using CustomDialogs;
-using Xtream.Datatabase;
 using Xtream.MyUserControls;
 using Dotnetrix.Controls;
 

@@ -9,10 +9,8 @@ namespace Xtream.Windows.Panels
   using System.Windows.Forms;
   using CoreLib.Class.Utils;
   using Dotnetrix.Controls;
-  using QSoft.QForms;
   using Xtream.Class;
   using Xtream.EEprom;
-  using Xtream.Windows.Forms;
   using CoreLib.EEProm;
   using System.IO;
   using Xtream.MyUserControls;

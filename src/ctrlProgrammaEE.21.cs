@@ -4,16 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 using CoreLib;
 using CoreLib.EEProm;
-using CoreLib.Windows;
-using CoreLib.Windows.GUIComponent;
 using Dotnetrix.Controls;
-using QSimulationEngine2;
-using QSimulationEngine2.Integration;
-using QSimulationEngine2.PrimitiveBlock;
-using QSimulationEngine2.QControllo;
-using Xtream.Class.XtreamGraph;
 using Xtream.EEprom;
-using Label = QSimulationEngine2.Label;
 namespace Xtream.Windows.Panels
 {
  /// <summary>

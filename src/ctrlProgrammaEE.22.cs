@@ -1,26 +1,12 @@
 using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using QSoft.Workstation.Data;
 
 
 //Configurator components library
-using CC=QSoft.Workstation.Data.FastConfigurator;
 
-using QConfigDB=QSoft.Workstation.Data.ConfigDB;
-using QServer=QSoft.Workstation.Data.Server;
-using System.ServiceProcess;
-using System.Management;
 
-using Xtream.Windows.Forms;
-using TestConnection;
-using QSoft.Workstation.Instruments;
-using QPrint;
-using QPrint.Data;
 using QSoft;
-using QDB;
-using Xtream.Data;
-using Xtream.Data.Programming;
 using Xtream.MyUserControls;
 
 namespace Xtream.Windows.Panels

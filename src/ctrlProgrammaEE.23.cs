@@ -3,16 +3,10 @@
 using System.Threading;
 using System.Data.Common;
 using System.Data.SqlClient;
-using System.Speech;
-using System.Speech.Synthesis;
-using System.Speech.AudioFormat;
 using System.Windows.Forms;
 
-using Xtream.Service;
 using Xtream.MyUserControls;
-using Xtream.Exceptions;
 
-using QSoftNET;
 
 using Timer = System.Windows.Forms.Timer;
 using Dotnetrix.Controls;

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Speech.Synthesis;
-using System.Management;
 using System.Net.NetworkInformation;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Security.Cryptography.X509Certificates;
-using LibG24;
 
 namespace Xtream.Windows.Panels
 {

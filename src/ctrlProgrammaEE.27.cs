@@ -1,18 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using QDBLib;
 
-using QLib.Net;
-using Xtream.Windows.Forms;
-using PortaCuffieEE;
 using Dotnetrix.Controls;
 using System.Collections.Generic;
-using Xtream.Net.Tcp;
-using System.Speech.Synthesis;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
-using QPrint;
 
 namespace Xtream.Windows.Panels
 {

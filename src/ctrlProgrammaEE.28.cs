@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Xtream.Classi;
-using QSoft.Strutture;
-using QSoft.IO;
-using QSoft.Updates;
-using QSoft.RS232;
 using System.Security.Cryptography.X509Certificates;
-using TabControlEX;
 
 namespace Xtream.Windows.Panels
 {

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
-using System.Speech.Synthesis;
 
 using QSoft;
-using XPExplorerBarLib;
-using XS_Classes;
 
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -6,12 +6,8 @@ using CoreLib.EEProm;
 using System.Windows.Forms;
 using Xtream.Class;
 using CoreLib.Class.Utils;
-using XtreamInterface;
-using QSoft.Windows.Forms;
 using Xtream.MyUserControls;
-using Xtream.StatePatterns;
 using QSoft;
-using XtreamInterface.UtilityClasses;
 
 
 namespace Xtream.Windows.Panels

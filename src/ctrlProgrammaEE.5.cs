@@ -6,8 +6,6 @@ using Xtream.EEprom;
 using Xtream.MyUserControls;
 using CoreLib;
 using CoreLib.EEProm;
-using CoreLib.CommClasses;
-using System.Speech.Synthesis;
 
 using System.Xml.Serialization;
 

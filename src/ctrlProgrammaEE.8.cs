@@ -4,7 +4,6 @@ using Xtream.EEprom;
 using CoreLib.EEProm;
 using CoreLib.Class.Utils;
 using Xtream.Class;
-using Xtream.Windows.Forms;
 using Xtream.MyUserControls;
 
 using String = System.String;

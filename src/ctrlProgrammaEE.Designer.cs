@@ -6,10 +6,7 @@ namespace Xtream.Windows.Panels {
   using System;
   using System.Data.SqlClient;
   using System.Windows.Forms;
-  using QDB3;
-  using Qprint;
   using System.Drawing;
-  using Delegati;
   using System.Drawing.Printing;
   using PdfSharp.Pdf;
   using PdfSharp.Pdf.IO;

@@ -11,7 +11,6 @@ using QSoft;
 using System.Diagnostics;
 using System.Threading;
 using System.IO;
-using CoreLib.Forms;
 using Xtream.EEprom.CustomBitmaps;
 
 namespace Xtream.Windows

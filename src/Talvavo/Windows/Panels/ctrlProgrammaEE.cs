@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Talvavo.Windows.Panels
+namespace Xtream.Windows.Panels
 {
     public partial class ctrlProgrammaEE : UserControl
     {
