@@ -15,12 +15,25 @@ namespace Xtream.Class
             return s;
         }
 
+        /// <summary>
+        /// Translates the texts of a window and of all its controls.
+        /// </summary>
         public void TranslateForm(Form f, int idCentrale)
         {
+            TraduciControllo(f);
+        }
+
+        private void TraduciControllo(Control c)
+        {
+            c.Text = GetStaticTranslation(c.Text);
+            foreach (Control figlio in c.Controls)
+                TraduciControllo(figlio);
         }
 
         public void TraduciMenuContestuale(ContextMenuStrip menu)
         {
+            foreach (ToolStripItem item in menu.Items)
+                item.Text = GetStaticTranslation(item.Text);
         }
     }
 }

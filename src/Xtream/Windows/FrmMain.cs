@@ -24,6 +24,12 @@ namespace Xtream.Windows
         /// </summary>
         public string CONFIG_PATH = AppDomain.CurrentDomain.BaseDirectory;
 
+        /// <summary>
+        /// The menu of the jobs; the page of the job in use fills pnlPagina.
+        /// </summary>
+        private MenuStrip menu;
+        private Panel pnlPagina;
+
         public FrmMain(int codiceCliente, int idCentrale)
         {
             CodiceCliente = codiceCliente;
@@ -38,8 +44,33 @@ namespace Xtream.Windows
             LblTitleBar.Height = 40;
             LblTitleBar.Font = new Font(Font.FontFamily, 10, FontStyle.Bold);
             LblTitleBar.Text = "Cliente " + codiceCliente.ToString("000000") + " - Centrale " + idCentrale + " - EEPROM " + XtreamClass.VersioneEE;
+            pnlPagina = new Panel();
+            pnlPagina.Dock = DockStyle.Fill;
+            menu = new MenuStrip();
+            Controls.Add(pnlPagina);
             Controls.Add(LblTitleBar);
+            Controls.Add(menu);
+            MainMenuStrip = menu;
             GestoreLog.WriteLine("Avvio: " + LblTitleBar.Text);
+        }
+
+        private ToolStripMenuItem AggiungiMenu(string testo, EventHandler click)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(GestoreLingua.GetStaticTranslation(testo), null, click);
+            menu.Items.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Shows a job's page in place of the current one.
+        /// </summary>
+        private void MostraPagina(Control pagina)
+        {
+            foreach (Control c in pnlPagina.Controls)
+                c.Dispose();
+            pnlPagina.Controls.Clear();
+            pagina.Dock = DockStyle.Fill;
+            pnlPagina.Controls.Add(pagina);
         }
     }
 }
