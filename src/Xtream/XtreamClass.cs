@@ -2,7 +2,7 @@ using Xtream.Windows;
 
 namespace Xtream
 {
-    public static class XtreamClass
+    public static partial class XtreamClass
     {
         public static FrmMain mainP;
         public static int IDCentrale;
