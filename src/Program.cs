@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
+using QSoft.QDB3;
 using Xtream.Windows;
 
 namespace Xtream
@@ -23,6 +25,7 @@ namespace Xtream
             KeyValueConfigurationCollection s = Settings;
             XtreamClass.IDCentrale = Convert.ToInt32(s["IdCentrale"].Value);
             XtreamClass.VersioneEE = Convert.ToInt32(s["VersioneEE"].Value);
+            QDB.FileDatabase = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, s["FileDatabase"].Value);
             FrmMain main = new FrmMain(Convert.ToInt32(s["CodiceCliente"].Value), XtreamClass.IDCentrale);
             XtreamClass.mainP = main;
             return main;

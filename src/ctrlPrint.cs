@@ -3318,11 +3318,11 @@ namespace Xtream.Windows.Panels
                 pgBar.Show();
                 for (int k = 0; k < count; k++)
                 {
-                    // The active frame has to be selected before Clone, so that the copy is this
+                    // The active frame has to be selected before the copy, so that the copy is this
                     // page.
                     myBitmap.SelectActiveFrame(System.Drawing.Imaging.FrameDimension.Page, k);
 
-                    Bitmap currentFrameImg = (Bitmap)myBitmap.Clone();
+                    Bitmap currentFrameImg = new Bitmap(myBitmap);
 
                     PdfPage pdfPage = pdfDocument.AddPage();
 
@@ -3333,12 +3333,13 @@ namespace Xtream.Windows.Panels
 
                     PdfSharp.Drawing.XGraphics xGraphic = PdfSharp.Drawing.XGraphics.FromPdfPage(pdfPage);
                     xGraphic.SmoothingMode = PdfSharp.Drawing.XSmoothingMode.HighQuality;
-                     xGraphic.Graphics.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 
-                    PdfSharp.Drawing.XImage xImage = PdfSharp.Drawing.XImage.FromGdiPlusImage(currentFrameImg);
+                    MemoryStream png = new MemoryStream();
+                    currentFrameImg.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    PdfSharp.Drawing.XImage xImage = PdfSharp.Drawing.XImage.FromStream(png);
                     // The frame is stretched to the full page size in points, whatever its own
                     // aspect ratio.
-                    xGraphic.DrawImage(xImage, new Rectangle(0, 0, (int)pdfPage.Width.Point, (int)pdfPage.Height.Point));
+                    xGraphic.DrawImage(xImage, new PdfSharp.Drawing.XRect(0, 0, (int)pdfPage.Width.Point, (int)pdfPage.Height.Point));
 
                     // Each frame copy is disposed in the loop, so only one page image is held at a
                     // time besides the source.

@@ -1,3 +1,5 @@
+using Xtream.EEprom;
+
 namespace Xtream
 {
     /// <summary>
@@ -5,5 +7,6 @@ namespace Xtream
     /// </summary>
     public static class ActiveForm
     {
+        public static void LoadLabelEEprom(XtreamEEprom eeprom) { XtreamClass.mainP.LoadLabelEEprom(eeprom); }
     }
 }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using CoreLib.EEProm;
 
 namespace Xtream.Class
 {
@@ -28,6 +29,15 @@ namespace Xtream.Class
             c.Text = GetStaticTranslation(c.Text);
             foreach (Control figlio in c.Controls)
                 TraduciControllo(figlio);
+        }
+
+        /// <summary>
+        /// Translates the descriptions of a list of options.
+        /// </summary>
+        public void SetBitmapTranslation(BITMAP_N[] flags)
+        {
+            foreach (BITMAP_N f in flags)
+                f.Descrizione = GetStaticTranslation(f.Descrizione);
         }
 
         public void TraduciMenuContestuale(ContextMenuStrip menu)

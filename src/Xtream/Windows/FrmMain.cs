@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using CoreLib.Class;
 using Xtream.Class;
+using Xtream.EEprom;
 
 namespace Xtream.Windows
 {
@@ -19,6 +20,11 @@ namespace Xtream.Windows
         public int CodiceCliente;
         public int IdCentrale;
         public Label LblTitleBar;
+        /// <summary>
+        /// The current EEPROM image; lblEEprom shows its version, size and CRC.
+        /// </summary>
+        public XtreamEEprom EEprom;
+        private Label lblEEprom;
         /// <summary>
         /// Folder of the program's settings files, ending with a separator.
         /// </summary>
@@ -47,11 +53,30 @@ namespace Xtream.Windows
             pnlPagina = new Panel();
             pnlPagina.Dock = DockStyle.Fill;
             menu = new MenuStrip();
+            lblEEprom = new Label();
+            lblEEprom.Dock = DockStyle.Bottom;
             Controls.Add(pnlPagina);
+            Controls.Add(lblEEprom);
             Controls.Add(LblTitleBar);
             Controls.Add(menu);
             MainMenuStrip = menu;
             GestoreLog.WriteLine("Avvio: " + LblTitleBar.Text);
+            SetEEprom(XtreamClass.GetEEpromXtream(idCentrale, XtreamClass.VersioneEE));
+        }
+
+        /// <summary>
+        /// The image becomes the current one.
+        /// </summary>
+        public void SetEEprom(XtreamEEprom eeprom)
+        {
+            EEprom = eeprom;
+            LoadLabelEEprom(eeprom);
+        }
+
+        public void LoadLabelEEprom(XtreamEEprom eeprom)
+        {
+            lblEEprom.Text = string.Format("EEPROM V{0} ({1})  -  {2} byte  -  CRC {3:X4}", eeprom.Versione / 256, eeprom.Versione,
+                eeprom.ByteCount, eeprom.GetGCRC());
         }
 
         private ToolStripMenuItem AggiungiMenu(string testo, EventHandler click)
