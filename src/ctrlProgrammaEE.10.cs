@@ -505,7 +505,7 @@ namespace Xtream.Windows.Panels {
 
                 // The output index is the same index used for eeprom.oc and for the custom
                 // strings, so list order must match both tables.
-                CustomBitmaps.Oc oc = eeprom.oc[lstUsciteOC.SelectedIndex];
+                EEprom.CustomBitmaps.Oc oc = eeprom.oc[lstUsciteOC.SelectedIndex];
 
                 gestEventi.AddParametro(cmbUsciteTipo, "CUR_OC", oc);
 

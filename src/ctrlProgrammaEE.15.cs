@@ -631,7 +631,7 @@ namespace Xtream.Windows.Panels
                 return;
 
             int idxOc = (int)((CmbItem)lstDomModuloParam.SelectedItem).chiave;
-            OC oc = eep.oc[idxOc];
+            Oc oc = eep.oc[idxOc];
         }
 
         private void lstDomParam_SelectedIndexChanged(object sender, EventArgs e)
@@ -644,7 +644,7 @@ namespace Xtream.Windows.Panels
             if (lstDomParam.SelectedIndex < 0) return;
             int ncurr = (int)((CmbItem)lstDomParam.SelectedItem).chiave;
             int idxDo = eep.getDomOcIndex(ncurr);
-            OC oc = eep.oc[ncurr];
+            Oc oc = eep.oc[ncurr];
             cmbModuloDomLoad(lstDomParam, cmbModuloDomType);
             int sel = (int)((CmbItem)cmbModuloDomType.SelectedItem).chiave;
             //vado a caricare la parte selezionata

@@ -42,8 +42,8 @@ namespace Xtream.Windows.Panels
                 return;
             }
 
-            // Type 1 (and 10, with sectors) is an input event: the radio buttons pick the bit of
-            // sottotipo, and with Ribilanciamento the time is bistable (BLK).
+            // Type 1 (and 10, with sectors) follows a zone event: the radio buttons pick the bit of
+            // sottotipo, and Ribilanciamento turns BLK on in the time editor.
             bool ingresso = id_uscita == 1 || id_uscita == 10;
             grpUsciteTipoEx1.Visible = ingresso;
             if (ingresso)
@@ -69,12 +69,13 @@ namespace Xtream.Windows.Panels
             for (int k = 0; k < grpChk.Length; k++)
             {
                 grpChk[k].Visible = id_uscita == k + 2;
-                if (grpChk[k].Visible) FillCheckListBox(lstChk[k], cur_oc.sottotipo, flagChk[k]);
+                if (id_uscita == k + 2) FillCheckListBox(lstChk[k], cur_oc.sottotipo, flagChk[k]);
             }
 
             // Types 8, 10 and 11 follow sectors: item i owns bit i of settori.
-            grpUsciteSettori.Visible = id_uscita == 8 || id_uscita == 10 || id_uscita == 11;
-            if (grpUsciteSettori.Visible)
+            bool settori = id_uscita == 8 || id_uscita == 10 || id_uscita == 11;
+            grpUsciteSettori.Visible = settori;
+            if (settori)
             {
                 BITMAP64[] bref = new BITMAP64[XtreamEEprom.MAX_SETTORI];
                 for (int i = 0; i < bref.Length; i++)
@@ -88,7 +89,7 @@ namespace Xtream.Windows.Panels
             // Type 11 (guard): the arming events, Rk32 (bit 0 of parametri1) and the rounds re-arm
             // timeout (bit 1).
             grpAccensione.Visible = id_uscita == 11;
-            if (grpAccensione.Visible)
+            if (id_uscita == 11)
             {
                 FillCheckListBox(chkLstUsciteAccensione, cur_oc.sottotipo, cur_oc.FLAG_SOTTOTIPO_ACCENSIONE_SPEGNIMENTO);
                 if (!(bool)gestEventi.GetParametro(chkLstUsciteAccensione, "EVT_CUSTOM", false))
@@ -102,9 +103,10 @@ namespace Xtream.Windows.Panels
             }
 
             // Every type but 0 (not used) has a time.
-            qTimeUscite.Visible = id_uscita > 0 && id_uscita <= 13;
+            bool tempo = id_uscita > 0 && id_uscita <= 13;
+            qTimeUscite.Visible = tempo;
             qTimeUscite.AttivaBLK(ingresso && rdbUsciteRibilanciamento.Checked);
-            if (qTimeUscite.Visible) qTimeUscite.AssignBitmap(cur_oc.tempo);
+            if (tempo) qTimeUscite.AssignBitmap(cur_oc.tempo);
         }
 
         /// <summary>

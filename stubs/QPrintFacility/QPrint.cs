@@ -19,7 +19,7 @@ namespace QPrintFacility
         private static PaperSize cartaSalvata = new PaperSize("A4", 827, 1169);
         private static Margins marginiSalvati = new Margins(20, 20, 20, 20);
         private static bool orizzontaleSalvato;
-        // Resolution of the pages rendered to TIFF.
+        // Resolution the pages are rendered at, for the TIFF and for the printer.
         private const int DPI = 150;
 
         public bool PaginOrrizzontale;

@@ -4,6 +4,7 @@ using System.Linq;
 using CoreLib.Connections;
 using CoreLib.EEProm;
 using QSoft.QDB3;
+using Xtream.Class;
 using Xtream.EEprom.CustomBitmaps;
 
 namespace Xtream.EEprom
@@ -102,8 +103,12 @@ namespace Xtream.EEprom
         public XtreamEEprom()
         {
             Alloca("", bitmaps);
-            foreach (Dati_zona z in dati_zona) z.zona_fisica.IntValue = 0xFFFF;
-            foreach (BITMAP8 b in sat_tcm) b.IntValue = 255;
+            // none: no terminal, receiver slot free, no output, no user, no sector
+            foreach (BITMAP_N b in dati_zona.Select(z => (BITMAP_N)z.zona_fisica).Concat(sat_tcm).Concat(dati_zona.SelectMany(z => z.oc))
+                .Concat(parametriProfiloUtente.SelectMany(p => new[] { p.oc, p.oc_emerg })).Concat(tastiere_lcd.SelectMany(t => new[] { t.oc1, t.oc2 }))
+                .Concat(paramInswcpu.SelectMany(p => new[] { p.oc1, p.oc2 })).Concat(ntel.Select(n => n.utente))
+                .Concat(ntel.SelectMany(n => n.settore_account.Select(a => a.settore))))
+                b.SetONE();
         }
 
         /// <summary>
@@ -124,6 +129,18 @@ namespace Xtream.EEprom
         }
 
         public BITMAP16[] _FLAG_TIPO_ZONE_DOPPIE_NO_TUTTE { get { return _FLAG_TIPO_ZONE_DOPPIE.Where((b, i) => i != 1).ToArray(); } }
+
+        /// <summary>
+        /// The satellite types: none, then those the program knows (Satellite).
+        /// </summary>
+        public BITMAP8[] FLAG_TIPO_SATELLITE
+        {
+            get
+            {
+                int[] tipi = new[] { 0 }.Concat(Enumerable.Range(1, 255).Where(t => Satellite.GetSatellite(t) != null)).ToArray();
+                return Opzioni<BITMAP8>(tipi.Select(t => t == 0 ? "Nessuno" : Satellite.GetSatellite(t).Nome).ToArray(), tipi);
+            }
+        }
 
         public BITMAP_N[] ToBitMapArray() { return bitmaps.ToArray(); }
 

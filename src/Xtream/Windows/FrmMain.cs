@@ -3,8 +3,10 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using CoreLib.Class;
+using CoreLib.Connections;
 using Xtream.Class;
 using Xtream.EEprom;
+using Xtream.Windows.Panels;
 
 namespace Xtream.Windows
 {
@@ -35,6 +37,11 @@ namespace Xtream.Windows
         /// </summary>
         private MenuStrip menu;
         private Panel pnlPagina;
+        /// <summary>
+        /// The programming page of the current image; in spot mode mnuSyncNow and mnuFineSpot are shown.
+        /// </summary>
+        private ctrlProgrammaEE programmazione;
+        private ToolStripMenuItem mnuSyncNow, mnuFineSpot;
 
         public FrmMain(int codiceCliente, int idCentrale)
         {
@@ -61,7 +68,35 @@ namespace Xtream.Windows
             Controls.Add(menu);
             MainMenuStrip = menu;
             GestoreLog.WriteLine("Avvio: " + LblTitleBar.Text);
-            SetEEprom(XtreamClass.GetEEpromXtream(idCentrale, XtreamClass.VersioneEE));
+            AggiungiMenu("Programmazione", (o, e) => MostraProgrammazione(null));
+            AggiungiMenu("Modalità X-user", (o, e) =>
+            {
+                if (programmazione == null || programmazione.IsDisposed)
+                    MostraProgrammazione(null);
+                programmazione.SetXuserMode();
+            });
+            mnuSyncNow = AggiungiMenu("Sincronizza ora", (o, e) => programmazione.SyncNow());
+            mnuFineSpot = AggiungiMenu("Termina spot", (o, e) => MostraProgrammazione(null));
+            EEprom = XtreamClass.GetEEpromXtream(idCentrale, XtreamClass.VersioneEE);
+            LoadLabelEEprom(EEprom);
+            AggiungiMenu("Leggi centrale", (o, e) => MostraSync(ctrlSyncEEprom.SyncOperations.DOWNLOAD));
+            AggiungiMenu("Scrivi centrale", (o, e) => MostraSync(ctrlSyncEEprom.SyncOperations.UPLOAD));
+            AggiungiMenu("Spot", (o, e) => MostraSync(ctrlSyncEEprom.SyncOperations.ONLINE));
+            AggiungiMenu("Firmware radio", (o, e) =>
+            {
+                using (FrmAggiornaFWRadio f = new FrmAggiornaFWRadio(EEprom))
+                    f.ShowDialog(this);
+            });
+            AggiungiMenu("Stampa", (o, e) => MostraPagina(new ctrlPrint(EEprom)));
+        }
+
+        /// <summary>
+        /// The programming page opens with the window, once XtreamClass.mainP is set.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            MostraProgrammazione(null);
         }
 
         /// <summary>
@@ -71,6 +106,18 @@ namespace Xtream.Windows
         {
             EEprom = eeprom;
             LoadLabelEEprom(eeprom);
+            MostraProgrammazione(null);
+        }
+
+        /// <summary>
+        /// Shows the programming page of the current image, in spot mode on pa4 when it is given. The page it
+        /// replaces is disposed: a spot page ends spot mode then (FinalizeSpotMode).
+        /// </summary>
+        private void MostraProgrammazione(ProtocolloA4 pa4)
+        {
+            programmazione = pa4 == null ? new ctrlProgrammaEE(EEprom) : new ctrlProgrammaEE(EEprom, pa4);
+            MostraPagina(programmazione);
+            mnuSyncNow.Visible = mnuFineSpot.Visible = pa4 != null;
         }
 
         public void LoadLabelEEprom(XtreamEEprom eeprom)
@@ -96,6 +143,43 @@ namespace Xtream.Windows
             pnlPagina.Controls.Clear();
             pagina.Dock = DockStyle.Fill;
             pnlPagina.Controls.Add(pagina);
+        }
+
+        /// <summary>
+        /// Shows the alignment with the panel on USB (read, write, spot) for the current image.
+        /// </summary>
+        private void MostraSync(ctrlSyncEEprom.SyncOperations operazione)
+        {
+            IConnectable connessione = new FrmChooseConnection(this).GetUsbConnection();
+            if (connessione == null)
+            {
+                MessageBox.Show(GestoreLingua.GetStaticTranslation("Nessuna centrale collegata"), GestoreLingua.GetStaticTranslation("Attenzione"),
+                    MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            ctrlSyncEEprom sync = new ctrlSyncEEprom(operazione, EEprom, new ProtocolloA4(connessione));
+            sync.SetEvent(OnSync);
+            MostraPagina(sync);
+        }
+
+        /// <summary>
+        /// The image read from the panel, or written to it with the panel's user data, is shown; in spot mode the
+        /// programming page takes the open link.
+        /// </summary>
+        private void OnSync(ctrlSyncEEprom.TipoEvento evento, ProtocolloA4 pa4)
+        {
+            if (evento == ctrlSyncEEprom.TipoEvento.SYNC_DOWN_OK || evento == ctrlSyncEEprom.TipoEvento.SYNC_UP_OK)
+                XtreamClass.SetNewEEprom(EEprom);
+            else if (evento == ctrlSyncEEprom.TipoEvento.SPOT_READY)
+                ApriSpot(pa4);
+        }
+
+        /// <summary>
+        /// Spot mode is ready on pa4 with the panel's image in EEprom: the programming page opens in spot mode.
+        /// </summary>
+        private void ApriSpot(ProtocolloA4 pa4)
+        {
+            MostraProgrammazione(pa4);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Xtream.Windows
                 chkLstVoci.Items.Add(voci[i], chkList[i]);
             Text = titolo;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(720, 480);
+            ClientSize = new Size(880, 480);
             FlowLayoutPanel pulsanti = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 32, FlowDirection = FlowDirection.RightToLeft };
             Button btnAnnulla = new Button { Name = "btnAnnulla", Text = XtreamClass.mainP.GestoreLingua.GetStaticTranslation("Annulla"), DialogResult = DialogResult.Cancel };
             Button btnOK = new Button { Name = "btnOK", Text = "OK" };

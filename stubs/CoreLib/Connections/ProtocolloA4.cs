@@ -82,10 +82,13 @@ namespace CoreLib.Connections
 
         /// <summary>
         /// Sends a request and waits up to timeout ms for its answer. Returns the reader of the answer's data
-        /// (esito = its result) or null when nothing came back (esito = -1).
+        /// (esito = its result) or null when nothing came back or the link is closed (esito = -1).
         /// </summary>
         public BinaryReader Richiesta(byte comando, Action<BinaryWriter> dati, int timeout, out int esito)
         {
+            esito = -1;
+            if (!connessione.IsConnected)
+                return null;
             MemoryStream ms = new MemoryStream();
             BinaryWriter w = new BinaryWriter(ms);
             w.Write((byte)A4_Dest);
@@ -98,7 +101,6 @@ namespace CoreLib.Connections
                 connessione.Send(ms.ToArray());
                 r = connessione.Receive(timeout);
             }
-            esito = -1;
             if (r == null || r.Length < 2 || r[0] != comando)
                 return null;
             esito = (sbyte)r[1];

@@ -352,7 +352,7 @@ namespace Xtream.Windows.Panels
             // 
             // selezionaTuttoToolStripMenuItem
             // 
-            selezionaTuttoToolStripMenuItem.Image = Talvavo.Properties.Resources.apply;
+            selezionaTuttoToolStripMenuItem.Image = Xtream.Properties.Resources.apply;
             selezionaTuttoToolStripMenuItem.Name = "selezionaTuttoToolStripMenuItem";
             selezionaTuttoToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
             selezionaTuttoToolStripMenuItem.Text = "Seleziona Tutto";
@@ -360,7 +360,7 @@ namespace Xtream.Windows.Panels
             // 
             // selezionaNessunoToolStripMenuItem
             // 
-            selezionaNessunoToolStripMenuItem.Image = Talvavo.Properties.Resources.fileclose;
+            selezionaNessunoToolStripMenuItem.Image = Xtream.Properties.Resources.fileclose;
             selezionaNessunoToolStripMenuItem.Name = "selezionaNessunoToolStripMenuItem";
             selezionaNessunoToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
             selezionaNessunoToolStripMenuItem.Text = "Seleziona Nessuno";
@@ -368,7 +368,7 @@ namespace Xtream.Windows.Panels
             // 
             // invertiSelezioneToolStripMenuItem
             // 
-            invertiSelezioneToolStripMenuItem.Image = Talvavo.Properties.Resources.rotate_cw;
+            invertiSelezioneToolStripMenuItem.Image = Xtream.Properties.Resources.rotate_cw;
             invertiSelezioneToolStripMenuItem.Name = "invertiSelezioneToolStripMenuItem";
             invertiSelezioneToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
             invertiSelezioneToolStripMenuItem.Text = "Inverti selezione";
@@ -401,7 +401,7 @@ namespace Xtream.Windows.Panels
             // 
             // selezionaToolStripMenuItem
             // 
-            selezionaToolStripMenuItem.Image = Talvavo.Properties.Resources.apply;
+            selezionaToolStripMenuItem.Image = Xtream.Properties.Resources.apply;
             selezionaToolStripMenuItem.Name = "selezionaToolStripMenuItem";
             selezionaToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             selezionaToolStripMenuItem.Text = "Seleziona";
@@ -409,7 +409,7 @@ namespace Xtream.Windows.Panels
             // 
             // deselezionaToolStripMenuItem
             // 
-            deselezionaToolStripMenuItem.Image = Talvavo.Properties.Resources.fileclose;
+            deselezionaToolStripMenuItem.Image = Xtream.Properties.Resources.fileclose;
             deselezionaToolStripMenuItem.Name = "deselezionaToolStripMenuItem";
             deselezionaToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             deselezionaToolStripMenuItem.Text = "Deseleziona";
