@@ -363,7 +363,7 @@ namespace Xtream.Windows.Panels
             // Each general-parameter row shows two flag lists side by side. The shorter list
             // leaves its cells empty in the extra rows.
             CoreLib.Class.Utils.FlagContainer[] inst0 = GetParaters(eeprom.param_gen.param[0], eeprom.param_gen.FLAG_PARAM_0);
-            CoreLib.Class.Utils.FlagContainer[] inst1 = GetParaters(eeprom.param_gen.param[0], eeprom.param_gen.FLAG_PARAM_1);
+            CoreLib.Class.Utils.FlagContainer[] inst1 = GetParaters(eeprom.param_gen.param[1], eeprom.param_gen.FLAG_PARAM_1);
             int max = inst0.Length > inst1.Length ? inst0.Length : inst1.Length;
             for (int i = 0; i < max; i++)
             {

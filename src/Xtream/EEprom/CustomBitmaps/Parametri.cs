@@ -14,11 +14,10 @@ namespace Xtream.EEprom.CustomBitmaps
         public BITMAP32 bmp_satelliti, bmp_sirene, bmp_sens_virt;
         public BITMAP64 settori_attivi;
 
-        public readonly BITMAP8[] FLAG_PARAM_0 = Bit<BITMAP8>("Linea PSTN", "Modulo GSM", "Controllo linea PSTN",
-            "Controllo campo GSM", "Ritardo 1 su tutte le zone", "Programmazione a impianto acceso", "Esclusione tamper",
-            "Blocco allarmi in programmazione");
-        public readonly BITMAP8[] FLAG_PARAM_1 = Bit<BITMAP8>("EN50131", "EN50131 digitale", "Codice utente abilita installatore",
-            "Accensione con zone aperte segnala sopravvivenza");
+        public readonly BITMAP8[] FLAG_PARAM_0 = Opzioni<BITMAP8>(new[] { "Controllo linea PSTN", "Controllo campo GSM",
+            "Blocco allarmi in programmazione" }, 4, 8, 128);
+        public readonly BITMAP8[] FLAG_PARAM_1 = Bit<BITMAP8>("Abilita EN50131", "Test EN solo dgt", "Abilitazione utente",
+            "Blocca accensione se zone in sopravvivenza");
         public readonly BITMAP8[] FLAG_PARAM_2 = Bit<BITMAP8>("Abbinamento automatico satelliti", "Controllo presenza satelliti",
             "Sincronizza orologio satelliti", "Tamper satelliti");
         public readonly BITMAP8[] FLAG_LINGUA = Opzioni<BITMAP8>(new[] { "Italiano", "English", "Français", "Deutsch", "Español",

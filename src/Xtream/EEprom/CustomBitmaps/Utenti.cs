@@ -26,7 +26,7 @@ namespace Xtream.EEprom.CustomBitmaps
     }
 
     /// <summary>
-    /// A user: sectors, profile (0-based), attributes (bit 7: X-user), time bands (a nibble each), the A-D keys'
+    /// A user: sectors, profile (0-based), attributes (bit 7: code active in X-user mode), time bands (a nibble each), the A-D keys'
     /// macros (bit 7: key enabled).
     /// </summary>
     public class ParametriUtente : Struttura
@@ -36,7 +36,7 @@ namespace Xtream.EEprom.CustomBitmaps
         [Dim(4)] public BITMAP8[] macro_accensioni;
 
         public readonly BITMAP8[] FLAG_ATTRIBUTI = Bit<BITMAP8>("Codice abilitato", "Solo accensione", "Codice coercizione",
-            "Codice ronda", "Codice a tempo", "Esclusione zone", "Reset allarmi", "X-user");
+            "Codice ronda", "Codice a tempo", "Esclusione zone", "Reset allarmi");
     }
 
     /// <summary>
