@@ -56,7 +56,7 @@ namespace Xtream.Windows
             LblTitleBar.Dock = DockStyle.Top;
             LblTitleBar.Height = 40;
             LblTitleBar.Font = new Font(Font.FontFamily, 10, FontStyle.Bold);
-            LblTitleBar.Text = "Cliente " + codiceCliente.ToString("000000") + " - Centrale " + idCentrale + " - EEPROM " + XtreamClass.VersioneEE;
+            AggiornaTitolo();
             pnlPagina = new Panel();
             pnlPagina.Dock = DockStyle.Fill;
             menu = new MenuStrip();
@@ -91,6 +91,14 @@ namespace Xtream.Windows
         }
 
         /// <summary>
+        /// Customer, panel and EEPROM version of the current image; a spot page adds its own line.
+        /// </summary>
+        private void AggiornaTitolo()
+        {
+            LblTitleBar.Text = "Cliente " + CodiceCliente.ToString("000000") + " - Centrale " + IdCentrale + " - EEPROM " + XtreamClass.VersioneEE;
+        }
+
+        /// <summary>
         /// The programming page opens with the window, once XtreamClass.mainP is set.
         /// </summary>
         protected override void OnLoad(EventArgs e)
@@ -115,6 +123,7 @@ namespace Xtream.Windows
         /// </summary>
         private void MostraProgrammazione(ProtocolloA4 pa4)
         {
+            AggiornaTitolo();
             programmazione = pa4 == null ? new ctrlProgrammaEE(EEprom) : new ctrlProgrammaEE(EEprom, pa4);
             MostraPagina(programmazione);
             mnuSyncNow.Visible = mnuFineSpot.Visible = pa4 != null;
