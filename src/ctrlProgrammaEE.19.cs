@@ -375,7 +375,7 @@ namespace Xtream.Windows.Panels
 
                 if (mask != 0xffff)
                 {
-                    val = val & mask; 
+                    ocValue = ocValue & mask;
                 }
 
                 int bcount = bitmap.ByteCount;

@@ -76,7 +76,7 @@ namespace Xtream.Windows.Panels
             this.tblLayoutUsciteRele.ColumnCount = 2;
             this.tblLayoutUsciteRele.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tblLayoutUsciteRele.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tblLayoutUsciteRele.Controls.Add(this.groupBox18, 0, 1);
+            this.tblLayoutUsciteRele.Controls.Add(this.groupBox18, 1, 1);
             this.tblLayoutUsciteRele.Controls.Add(this.panel3, 1, 0);
             this.tblLayoutUsciteRele.Controls.Add(this.panel2, 0, 0);
             this.tblLayoutUsciteRele.Controls.Add(this.groupBox8, 0, 1);

@@ -230,8 +230,8 @@ namespace Xtream.Windows.Panels
 
         /// <summary>
         /// Shows the dates of the chosen holiday. Only a holiday in use (checked) is bound to
-        /// dt_inizio_fest, so dt_inizio_fest_ValueChanged edits it; the pickers of an unused one
-        /// keep the dates it will get when checked.
+        /// dt_inizio_fest, so the pickers' ValueChanged handlers edit it; the pickers of an unused
+        /// one keep the dates it will get when checked.
         /// </summary>
         private void chkLstFestivita_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -247,6 +247,18 @@ namespace Xtream.Windows.Panels
                 try { dt_fine_fest.Value = new DateTime(2000, f.mese.IntValue >> 4, f.giorno_sup.IntValue); } catch (ArgumentException) { }
             }
             if (chkLstFestivita.GetItemChecked(i)) gestEventi.AddParametro(dt_inizio_fest, "FEST", f);
+        }
+
+        /// <summary>
+        /// The end of the holiday in use, as dt_inizio_fest_ValueChanged does for its start: giorno_sup and the high
+        /// nibble of mese.
+        /// </summary>
+        private void dt_fine_fest_ValueChanged(object sender, EventArgs e)
+        {
+            Festivita f = (Festivita)gestEventi.GetParametro(dt_inizio_fest, "FEST", null);
+            if (f == null) return;
+            f.giorno_sup.FromInt(dt_fine_fest.Value.Day);
+            f.mese.FromInt((f.mese.IntValue & 0x0F) + (dt_fine_fest.Value.Month << 4));
         }
 
         /// <summary>

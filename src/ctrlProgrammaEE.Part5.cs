@@ -528,9 +528,10 @@ namespace Xtream.Windows.Panels
             this.groupBox7.TabStop = false;
             this.groupBox7.Text = "Tipo zona";
             // 
-            // dt_inizio_fest (Part12) writes the start of the holiday that chkLstFestivita shows
+            // dt_inizio_fest (Part12) and dt_fine_fest write the start and the end of the holiday that chkLstFestivita shows
             // 
             this.dt_inizio_fest.ValueChanged += new System.EventHandler(this.dt_inizio_fest_ValueChanged);
+            this.dt_fine_fest.ValueChanged += new System.EventHandler(this.dt_fine_fest_ValueChanged);
             // 
             // cmbZoneTipoP2
             // 

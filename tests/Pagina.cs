@@ -48,6 +48,47 @@ namespace Xtream.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Picks the item of the combo that shows the text, as the user does.
+        /// </summary>
+        public static void Scegli(ComboBox c, string testo)
+        {
+            c.SelectedIndex = c.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(testo);
+        }
+
+        /// <summary>
+        /// "Scrivi centrale" to the panel stand-in (its codes typed in), a blank image for the program, "Leggi
+        /// centrale": the page comes back on what the panel gave. Message boxes met on the way are answered Yes.
+        /// </summary>
+        public void ScriviRileggi()
+        {
+            Allinea("Scrivi centrale");
+            XtreamClass.SetNewEEprom(XtreamClass.GetEEpromXtream(XtreamClass.IDCentrale, EEprom.Versione));
+            Allinea("Leggi centrale");
+        }
+
+        /// <summary>
+        /// Runs a menu item of the panel link ("Leggi centrale", "Scrivi centrale", "Spot") with the stand-in's codes
+        /// until the programming page is back.
+        /// </summary>
+        public void Allinea(string voce)
+        {
+            Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == voce).PerformClick();
+            Control sync = Main.Controls.Find("btnSync", true).Single().Parent;
+            while (!(sync is ctrlSyncEEprom)) sync = sync.Parent;
+            sync.Controls.Find("txtCodiceAcc", true).Single().Text = "123456";
+            sync.Controls.Find("txtCodiceProg", true).Single().Text = "654321";
+            using (System.Windows.Forms.Timer risposte = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                risposte.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                risposte.Start();
+                ((Button)sync.Controls.Find("btnSync", true).Single()).PerformClick();
+                for (DateTime fine = DateTime.Now.AddSeconds(30); Ctrl == null && DateTime.Now < fine; Thread.Sleep(10))
+                    Application.DoEvents();
+            }
+            if (Ctrl == null) throw new TimeoutException(voce);
+        }
+
         public void Dispose()
         {
             Main.Dispose();

@@ -30,7 +30,7 @@ namespace Dotnetrix.Controls
     public class TabControlEX : TabControl
     {
         private TabAppearanceEX appearance;
-        private TabPage uscente;
+        private TabPage uscente, mostrata;
         private int hot = -1;
 
         public event TabPageChangeEventHandler SelectedIndexChanging;
@@ -65,13 +65,44 @@ namespace Dotnetrix.Controls
         }
 
         // Selecting comes before the new page is shown (Mono already reports the new SelectedIndex here, so the page
-        // being left is the one Deselecting named).
+        // being left is the one Deselecting named). Mono raises it also for the page shown when a page before it is
+        // removed: that is no change.
         protected override void OnSelecting(TabControlCancelEventArgs e)
         {
-            if (e.TabPage != null && SelectedIndexChanging != null)
+            if (e.TabPage != null && e.TabPage != mostrata && SelectedIndexChanging != null)
                 SelectedIndexChanging(this, new TabPageChangeEventArgs(uscente, e.TabPage));
             uscente = null;
             base.OnSelecting(e);
+        }
+
+        protected override void OnSelected(TabControlEventArgs e)
+        {
+            mostrata = e.TabPage;
+            base.OnSelected(e);
+        }
+
+        protected override Control.ControlCollection CreateControlsInstance()
+        {
+            return new Pagine(this);
+        }
+
+        // When the selected page is removed the first page is selected, as .NET does (Mono would move to another page
+        // without showing it).
+        private class Pagine : TabControl.ControlCollection
+        {
+            public Pagine(TabControlEX owner) : base(owner) { }
+
+            public override void Remove(Control value)
+            {
+                TabControl t = (TabControl)Owner;
+                bool selezionata = value == t.SelectedTab;
+                base.Remove(value);
+                if (selezionata && t.TabCount > 0)
+                {
+                    t.SelectedIndex = -1;
+                    t.SelectedIndex = 0;
+                }
+            }
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)

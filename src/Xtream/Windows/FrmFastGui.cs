@@ -88,6 +88,16 @@ namespace Xtream.Windows
             Controls.Add(dgGriglia);
         }
 
+        /// <summary>
+        /// Under Mono a check box cell raises no CurrentCellDirtyStateChanged and is committed only when the cell is
+        /// left: the cell still being edited is committed when the grid closes.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            dgGriglia.EndEdit();
+            base.OnFormClosing(e);
+        }
+
         private static string _TL(string s)
         {
             return XtreamClass.mainP.GestoreLingua.GetStaticTranslation(s);

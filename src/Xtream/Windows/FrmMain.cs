@@ -51,7 +51,7 @@ namespace Xtream.Windows
             GestoreSkin = new GestoreSkin(this);
 
             Text = "Xtream";
-            Size = new Size(1100, 760);
+            Size = new Size(1270, 860);
             LblTitleBar = new Label();
             LblTitleBar.Dock = DockStyle.Top;
             LblTitleBar.Height = 40;
