@@ -493,6 +493,8 @@ namespace Xtream.Windows.Panels
 
             string val = dgDomRegole[e.ColumnIndex, e.RowIndex].Value?.ToString();
             bool isEmpty = dgDomRegole.Rows[e.RowIndex].IsNewRow;
+            // Under Mono a cell of the new row keeps no value, so the "X" set below raises this event again.
+            if (e.ColumnIndex == dgcDomRegDel.Index) return;
 
             dgDomRegole[dgcDomRegDel.Index, e.RowIndex].ToolTipText = _TL("Rimuovi regola");
             dgDomRegole[dgcDomRegDel.Index, e.RowIndex].Value = "X";

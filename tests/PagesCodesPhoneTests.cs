@@ -20,17 +20,10 @@ namespace Xtream.Tests
     {
         private readonly Pagina p = new Pagina();
         private readonly List<string> messaggi = new List<string>();
-        private string Centrale { get { return Path.Combine(p.Main.CONFIG_PATH, "Centrale.bin"); } }
-
-        public PagesCodesPhoneTests()
-        {
-            File.Delete(Centrale);
-        }
 
         public void Dispose()
         {
             p.Dispose();
-            File.Delete(Centrale);
         }
 
         /// <summary>
@@ -71,33 +64,6 @@ namespace Xtream.Tests
             Esegui(() => { p.C<Button>(pulsante).PerformClick(); chiuso = true; }, () => chiuso, codice);
         }
 
-        /// <summary>
-        /// Writes the image to the panel stand-in, gives the program a blank image and reads the panel into it: the
-        /// page comes back on what was read.
-        /// </summary>
-        private void ScriviRileggi()
-        {
-            Allinea("Scrivi centrale");
-            XtreamClass.SetNewEEprom(XtreamClass.GetEEpromXtream(117, 512));
-            Allinea("Leggi centrale");
-        }
-
-        private void Allinea(string voce)
-        {
-            p.Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == voce).PerformClick();
-            Control sync = p.Main.Controls.Find("btnSync", true).Single().Parent;
-            while (!(sync is ctrlSyncEEprom)) sync = sync.Parent;
-            sync.Controls.Find("txtCodiceAcc", true).Single().Text = "123456";
-            sync.Controls.Find("txtCodiceProg", true).Single().Text = "654321";
-            Esegui(() => ((Button)sync.Controls.Find("btnSync", true).Single()).PerformClick(), () => p.Ctrl != null);
-            Assert.NotNull(p.Ctrl);
-        }
-
-        private static void Scegli(ComboBox c, string testo)
-        {
-            c.SelectedIndex = c.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf(testo);
-        }
-
         [Fact]
         public void Codici_UnCodiceUtenteEDiServizioVannoInCentraleEUnDoppioERifiutato()
         {
@@ -112,7 +78,7 @@ namespace Xtream.Tests
             Assert.Equal("1234", BITMAP8.GetCrossNibbleNumericString(p.EEprom.codici_utente.utente[0].cifre));
             Assert.Equal(4, p.EEprom.codici_utente.utente[0].lungh.IntValue);
 
-            ScriviRileggi();
+            p.ScriviRileggi();
             p.Vai("tabPageCodici");
             p.C<ListBox>("lstNumCodiceCliente").SelectedIndex = 1;
             Assert.Equal("1237", p.C<TextBox>("txtStringaCodiceUtente").Text);
@@ -126,13 +92,13 @@ namespace Xtream.Tests
             p.Vai("tabPageTelefonico");
             p.C<ListBox>("lstNTel").SelectedIndex = 1;
             p.C<TextBox>("txtNumTelNTel").Text = "0212345678";
-            Scegli(p.C<ComboBox>("cmbNetlProto"), "Vocale");
-            Scegli(p.C<ComboBox>("cmbNtelInter"), "GSM");
+            Pagina.Scegli(p.C<ComboBox>("cmbNetlProto"), "Vocale");
+            Pagina.Scegli(p.C<ComboBox>("cmbNtelInter"), "GSM");
             p.C<CheckBox>("chkTelEv_tamper").Checked = true;
             p.C<TextBox>("txtNumTelEmail").Text = "mario@casa.it";
             p.Vai("tabPageEX25");
             p.C<ListBox>("lstTelZone").SelectedIndex = 2;
-            Scegli(p.C<ComboBox>("cmbTelParola2"), "INCENDIO");
+            Pagina.Scegli(p.C<ComboBox>("cmbTelParola2"), "INCENDIO");
             p.Vai("tabPageGprs");
             p.C<TextBox>("txtOpzIPA").Text = "10.1.2.3";
             p.C<NumericUpDown>("numOpzPortA").Value = 5000;
@@ -141,7 +107,7 @@ namespace Xtream.Tests
             Assert.Equal(0x25, p.EEprom.ntel[1].intf_prot.IntValue);
             Assert.Equal(3, p.EEprom.voc_def[2].voc_parole[1].IntValue);
 
-            ScriviRileggi();
+            p.ScriviRileggi();
             p.Vai("tabPageTelefonico");
             p.C<ListBox>("lstNTel").SelectedIndex = 1;
             Assert.Equal("0212345678", p.C<TextBox>("txtNumTelNTel").Text);
@@ -176,7 +142,7 @@ namespace Xtream.Tests
             feste.SetItemChecked(2, true);
             p.C<DateTimePicker>("dt_fine_fest").Value = new DateTime(2001, 1, 6);
 
-            ScriviRileggi();
+            p.ScriviRileggi();
             var op = p.EEprom.progr_orario.giorno[4].operazione[0];
             Assert.Equal(new[] { 7, 30, p.EEprom.progr_orario.giorno[0].FLAG_OPERAZIONE[1].IntValue, 2 },
                 new[] { op.ora.IntValue, op.minuto.IntValue, op.tipo.IntValue, op.sett_oc.IntValue });
@@ -204,7 +170,7 @@ namespace Xtream.Tests
             p.C<ComboBox>("cmbCodiciStatoStettori").SelectedIndex = 1;
             p.Vai("tabPageEX19");
             p.C<ListBox>("lstProfiloTcm").SelectedIndex = 3;
-            Scegli(p.C<ComboBox>("cmbTcmF1"), "Attiva uscita");
+            Pagina.Scegli(p.C<ComboBox>("cmbTcmF1"), "Attiva uscita");
             p.C<NumericUpDown>("numTcmF1").Value = 5;
             p.C<CheckBox>("chkTcmE1").Checked = true;
             p.Vai("tabPageParUtenti");
@@ -224,7 +190,7 @@ namespace Xtream.Tests
             Assert.True(p.C<CheckBox>("chkAbilitaCodiceXUser").Visible);
             p.C<CheckBox>("chkAbilitaCodiceXUser").Checked = true;
 
-            ScriviRileggi();
+            p.ScriviRileggi();
             var prof = p.EEprom.parametriProfiloUtente[3];
             Assert.Equal(new[] { 2, 2, 0x8204 }, new[] { prof.opzioni[1].IntValue, prof.opzioni[3].IntValue, prof.f_tcm[0].IntValue });
             Assert.Equal(0x30, p.EEprom.scadenzaSIM_XGSM485.IntValue);
@@ -274,10 +240,10 @@ namespace Xtream.Tests
             p.Vai("tabPageTelefonico");
             p.C<ListBox>("lstNTel").SelectedIndex = 9;
             ComboBox protocollo = p.C<ComboBox>("cmbNetlProto"), interfaccia = p.C<ComboBox>("cmbNtelInter");
-            Scegli(interfaccia, "LAN");
-            Scegli(protocollo, "SIA");
+            Pagina.Scegli(interfaccia, "LAN");
+            Pagina.Scegli(protocollo, "SIA");
             Assert.Equal(0x13, p.EEprom.ntel[9].intf_prot.IntValue);
-            Scegli(protocollo, "Telegestione");
+            Pagina.Scegli(protocollo, "Telegestione");
             Assert.Equal(0x04, p.EEprom.ntel[9].intf_prot.IntValue);
             Assert.False(interfaccia.Enabled);
             p.C<CheckBox>("chkTelEv_batteria").Checked = true;

@@ -23,18 +23,15 @@ namespace Xtream.Tests
     {
         private readonly Pagina p = new Pagina();
         private readonly List<string> messaggi = new List<string>();
-        private string Centrale { get { return Path.Combine(p.Main.CONFIG_PATH, "Centrale.bin"); } }
 
         public PagesDomoticaSpotTests()
         {
-            File.Delete(Centrale);
             QDB.FileDatabase = Path.Combine(Path.GetTempPath(), "pagesD-" + Guid.NewGuid() + ".db");
         }
 
         public void Dispose()
         {
             p.Dispose();
-            File.Delete(Centrale);
             File.Delete(QDB.FileDatabase);
         }
 
@@ -232,6 +229,7 @@ namespace Xtream.Tests
             Assert.Equal("21,5°", p.C<ComboBox>("cmbDomTempComfort").Text);
             Assert.Equal("COMFORT", p.C<DataGridView>("dgDomTemp")[8, 0].Value);
         }
+
         [Fact]
         public void Domotica_RegoleNonSalvateChiesteAlCambioPaginaEModuloTolto()
         {
@@ -243,6 +241,7 @@ namespace Xtream.Tests
                 p.Vai("tabPageSubRegole");
                 DataGridView regole = p.C<DataGridView>("dgDomRegole");
                 Assert.Equal(0, regole.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));   // what No left unsaved is gone
+                regole[2, regole.NewRowIndex].Value = "Zona aperta";                            // the new row: Mono keeps nothing
                 regole.Rows.Add();
                 regole.Rows.Add();
                 regole[2, 0].Value = "Data dal";
@@ -274,8 +273,8 @@ namespace Xtream.Tests
                 ((CheckedListBox)f.Controls["chkLstDestinazioni"]).SetItemChecked(1, true);      // zone 3
                 ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
             });
-            Assert.Equal(new[] { 1, 1, 0 }, new[] { ee.dati_zona[0].tipo, ee.dati_zona[2].tipo, ee.dati_zona[1].tipo }.Select(b => b.IntValue == 0 ? 0 : 1));
-            Assert.Equal(ee.dati_zona[0].tipo.IntValue, ee.dati_zona[2].tipo.IntValue);
+            Assert.Equal(new[] { ee.dati_zona[0].tipo.IntValue, 0 }, new[] { ee.dati_zona[2].tipo.IntValue, ee.dati_zona[1].tipo.IntValue });
+            Assert.NotEqual(0, ee.dati_zona[0].tipo.IntValue);
             Esegui(() => p.C<Button>("btnShowZone").PerformClick(), risposta: f =>
             {
                 ((DataGridView)f.Controls["dgGriglia"])["ON P1", 4].Value = true;
@@ -308,6 +307,10 @@ namespace Xtream.Tests
             Assert.Contains("<nome>Ingresso [Zona 1]</nome>", File.ReadAllText(nomi));
             File.Delete(nomi);
 
+            Menu("Debug EEPROM");
+            p.Vai("tabPageInstall");
+            p.Vai("tabPageEX13");
+            Assert.True(p.C<Label>("lblDebugEEprom").Visible);
             Alza(p.C<Label>("lblDebugEEprom"), "Click");                                        // the tree takes the page's place
             Assert.Null(p.Ctrl);
             TreeNode tipo = ((TreeView)p.Main.Controls.Find("albero", true).Single()).Nodes.Cast<TreeNode>().First(n => n.Text == "dati_zona")
@@ -381,13 +384,16 @@ namespace Xtream.Tests
 
         private ProtocolloA4 Collegamento { get { return (ProtocolloA4)typeof(ctrlProgrammaEE).GetField("pa4", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p.Ctrl); } }
 
-        private int RigheSpot()
+        /// <summary>
+        /// The CRCs of the rows that "Termina spot" saved.
+        /// </summary>
+        private List<string> RigheSpot()
         {
             QDB db = new QDB();
-            db.SetQuery("select crc from eeprom where descrizione like '%programmazione SPOT conclusa'");
-            int n = db.GetDataTable().Rows.Count;
+            db.SetQuery("select crc from eeprom where descrizione like '%programmazione SPOT conclusa' order by id");
+            List<string> r = db.GetDataTable().Rows.Cast<System.Data.DataRow>().Select(x => x["crc"].ToString()).ToList();
             db.Close();
-            return n;
+            return r;
         }
 
         /// <summary>
@@ -395,7 +401,7 @@ namespace Xtream.Tests
         /// </summary>
         private Tuple<ushort, byte[]> InCentrale(CoreLib.EEProm.BITMAP_N campo)
         {
-            byte[] m = File.ReadAllBytes(Centrale);
+            byte[] m = File.ReadAllBytes(p.Centrale);
             return Tuple.Create(ProtocolloA4.CRC16(m, 0, p.EEprom.ByteCount), m.Skip(campo.Address).Take(campo.ByteCount).ToArray());
         }
 
@@ -414,10 +420,7 @@ namespace Xtream.Tests
 
             Esegui(() => Menu("Termina spot"));
             Assert.Equal(new[] { "Programmazione SPOT conclusa" }, messaggi);
-            QDB db = new QDB();
-            db.SetQuery("select crc from eeprom where descrizione like '%programmazione SPOT conclusa'");
-            Assert.Equal(InCentrale(p.EEprom.xethernet.port_web).Item1.ToString(), db.GetRecordString(0, "crc"));
-            db.Close();
+            Assert.Equal(new[] { InCentrale(p.EEprom.xethernet.port_web).Item1.ToString() }, RigheSpot());
             Assert.DoesNotContain("SPOT MODE", p.Main.LblTitleBar.Text);
         }
 
@@ -434,8 +437,9 @@ namespace Xtream.Tests
                 Esegui(() => Menu("Termina spot"), esito: risposta);                            // "send them now?" then the result
                 Assert.Equal(risposta == DialogResult.Yes, porta.ToByteArray().SequenceEqual(InCentrale(porta).Item2));  // No: not sent
                 Assert.Equal(new[] { "Modifiche non salvate in centrale", "Programmazione SPOT conclusa" }, messaggi);
+                Assert.Equal(InCentrale(porta).Item1.ToString(), RigheSpot().Last());            // what the panel holds
             }
-            Assert.Equal(2, RigheSpot());
+            Assert.Equal(2, RigheSpot().Count);
 
             p.Allinea("Spot");
             p.Vai("tabPageXWeb");
@@ -444,7 +448,7 @@ namespace Xtream.Tests
             messaggi.Clear();
             Esegui(() => Menu("Termina spot"));
             Assert.Equal(new[] { "Errore sincronizzazione" }, messaggi);
-            Assert.Equal(2, RigheSpot());
+            Assert.Equal(2, RigheSpot().Count);
         }
     }
 }

@@ -20,34 +20,10 @@ namespace Xtream.Tests
     public class PagesInstallZoneTests : IDisposable
     {
         private readonly Pagina p = new Pagina();
-        private string Centrale { get { return Path.Combine(p.Main.CONFIG_PATH, "Centrale.bin"); } }
-
-        public PagesInstallZoneTests()
-        {
-            File.Delete(Centrale);
-        }
 
         public void Dispose()
         {
             p.Dispose();
-            File.Delete(Centrale);
-        }
-
-        /// <summary>
-        /// Does the action; the modal window it opens is handed to the answer, which closes it.
-        /// </summary>
-        private static void Dialogo(Action azione, Action<Form> risposta)
-        {
-            using (Timer t = new Timer { Interval = 100 })
-            {
-                t.Tick += (o, e) =>
-                {
-                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
-                    if (f != null) { t.Stop(); risposta(f); }
-                };
-                t.Start();
-                azione();
-            }
         }
 
         private static T Trova<T>(Control c, string nome) where T : Control
@@ -195,7 +171,7 @@ namespace Xtream.Tests
             Dati_zona z = ee.dati_zona[3];
             Assert.Equal(new[] { 2, 5, 2 | 256, 6 }, new[] { z.tipo.IntValue, z.zona_fisica.IntValue, z.attributi.IntValue, z.oc[1].IntValue });
             // arming ON of profile 1 for several zones at once: the properties dialog, OK
-            Dialogo(() => Destro(p.C<CheckBox>("chkAccOnP1")), f =>
+            Pagina.Dialogo(() => Destro(p.C<CheckBox>("chkAccOnP1")), f =>
             {
                 CheckedListBox v = Trova<CheckedListBox>(f, "chkLstVoci");
                 v.SetItemChecked(1, true);
@@ -239,13 +215,13 @@ namespace Xtream.Tests
             Action<int, string> programma = (n, t) => { s.SelectedIndex = n; s.SetItemChecked(n, true); Pagina.Scegli(tipo, t); };
             programma(0, "SATELLITE VIRTUALE");
             string avviso = null;
-            Dialogo(() => programma(1, "SATELLITE VIRTUALE"), f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
+            Pagina.Dialogo(() => programma(1, "SATELLITE VIRTUALE"), f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
             Assert.Equal("Attenzione", avviso);
             Assert.Equal(0, ee.tipo_satelliti[1].IntValue);                      // refused: no type, not enabled
             Assert.False(ee.param_gen.bmp_satelliti.GetAt(1));
             Assert.False(s.GetItemChecked(1));
             avviso = null;
-            Dialogo(() => programma(2, "SATELLITE HP 32 ZONE"), f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
+            Pagina.Dialogo(() => programma(2, "SATELLITE HP 32 ZONE"), f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
             Assert.Equal("Attenzione", avviso);
             Assert.Equal(0, ee.tipo_satelliti[2].IntValue);
 
@@ -280,7 +256,7 @@ namespace Xtream.Tests
 
             // the properties dialog closed with Annulla writes nothing; a double click there shows the zone
             byte[] prima = p.EEprom.ToByteArray();
-            Dialogo(() => Destro(p.C<CheckBox>("chkZoneTest")), f =>
+            Pagina.Dialogo(() => Destro(p.C<CheckBox>("chkZoneTest")), f =>
             {
                 CheckedListBox v = Trova<CheckedListBox>(f, "chkLstVoci");
                 v.SetItemChecked(5, true);

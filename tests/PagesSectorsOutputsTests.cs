@@ -17,34 +17,10 @@ namespace Xtream.Tests
     public class PagesSectorsOutputsTests : IDisposable
     {
         private readonly Pagina p = new Pagina();
-        private string Centrale { get { return Path.Combine(p.Main.CONFIG_PATH, "Centrale.bin"); } }
-
-        public PagesSectorsOutputsTests()
-        {
-            File.Delete(Centrale);
-        }
 
         public void Dispose()
         {
             p.Dispose();
-            File.Delete(Centrale);
-        }
-
-        /// <summary>
-        /// Does the action; the modal window it opens is handed to the answer, which closes it.
-        /// </summary>
-        private static void Dialogo(Action azione, Action<Form> risposta)
-        {
-            using (Timer t = new Timer { Interval = 100 })
-            {
-                t.Tick += (o, e) =>
-                {
-                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
-                    if (f != null) { t.Stop(); risposta(f); }
-                };
-                t.Start();
-                azione();
-            }
         }
 
         /// <summary>
@@ -214,7 +190,7 @@ namespace Xtream.Tests
             Pagina.Scegli(p.C<ComboBox>("cmbSirParTon1"), "4");
             p.C<CheckBox>("chkSirTamper").Checked = true;
             Tempo(p.C<QTime>("qTimeTempoSirena"), 45, false);
-            Dialogo(() => p.C<Button>("btnSirCfgLedR").PerformClick(), f =>
+            Pagina.Dialogo(() => p.C<Button>("btnSirCfgLedR").PerformClick(), f =>
             {
                 Pagina.Scegli((ComboBox)f.Controls.Find("cmbUsciteTipo", true).Single(), "Allarme");
                 ((Button)f.Controls.Find("btnOK", true).Single()).PerformClick();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -17,9 +18,14 @@ namespace Xtream.Tests
         public readonly FrmMain Main = Program.CreaFinestraPrincipale();
         public ctrlProgrammaEE Ctrl { get { return Trova(Main); } }
         public XtreamEEprom EEprom { get { return Main.EEprom; } }
+        /// <summary>
+        /// The panel stand-in's memory: each page starts and ends with a blank panel.
+        /// </summary>
+        public string Centrale { get { return Path.Combine(Main.CONFIG_PATH, "Centrale.bin"); } }
 
         public Pagina()
         {
+            File.Delete(Centrale);
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Main.Show();
             Application.DoEvents();
@@ -89,9 +95,27 @@ namespace Xtream.Tests
             if (Ctrl == null) throw new TimeoutException(voce);
         }
 
+        /// <summary>
+        /// Does the action; the modal window it opens is handed to the answer, which closes it.
+        /// </summary>
+        public static void Dialogo(Action azione, Action<Form> risposta)
+        {
+            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                t.Tick += (o, e) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+                    if (f != null) { t.Stop(); risposta(f); }
+                };
+                t.Start();
+                azione();
+            }
+        }
+
         public void Dispose()
         {
             Main.Dispose();
+            File.Delete(Centrale);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Xtream.Windows
         public GestoreLingua GestoreLingua = new GestoreLingua();
         public QLog GestoreLog;
         public GestoreSkin GestoreSkin;
-        public int CodiceCliente;
+        public int CodiceCliente { get; private set; }
         public int IdCentrale;
         public Label LblTitleBar;
         /// <summary>
@@ -74,6 +74,12 @@ namespace Xtream.Windows
                 if (programmazione == null || programmazione.IsDisposed)
                     MostraProgrammazione(null);
                 programmazione.SetXuserMode();
+            });
+            AggiungiMenu("Debug EEPROM", (o, e) =>
+            {
+                if (programmazione == null || programmazione.IsDisposed)
+                    MostraProgrammazione(null);
+                programmazione.lblDebugEEprom.Visible = true;
             });
             mnuSyncNow = AggiungiMenu("Sincronizza ora", (o, e) => programmazione.SyncNow());
             mnuFineSpot = AggiungiMenu("Termina spot", (o, e) => MostraProgrammazione(null));
