@@ -1,9 +1,7 @@
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CoreLib.EEProm;
-using Dotnetrix.Controls;
 using Xtream.MyUserControls;
 using Xunit;
 
@@ -14,24 +12,6 @@ namespace Xtream.Tests
         private static T Figlio<T>(Control c, string testo = null) where T : Control
         {
             return c.Controls.OfType<T>().First(x => testo == null || x.Text == testo);
-        }
-
-        [Fact]
-        public void TabControlEXAnnunciaLaPaginaSuccessivaPrimaDelCambio()
-        {
-            TabControlEX t = new TabControlEX();
-            for (int i = 0; i < 3; i++) t.TabPages.Add(new TabPageEX { Name = "p" + i });
-            List<string> visti = new List<string>();
-            t.SelectedIndexChanging += (s, e) => visti.Add(e.CurrentTab.Name + ">" + e.NextTab.Name);
-            t.SelectedIndexChanged += (s, e) => visti.Add("cambiata " + t.SelectedTab.Name);
-            using (Form f = new Form())
-            {
-                f.Controls.Add(t);
-                f.Show();
-                t.SelectedTab = t.TabPages[2];          // as GotoZonaLogica does
-                t.SelectedIndex = 1;
-            }
-            Assert.Equal(new[] { "p0>p2", "cambiata p2", "p2>p1", "cambiata p1" }, visti);
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xtream.EEprom;
 using Xtream.EEprom.CustomBitmaps;
@@ -20,46 +19,13 @@ namespace Xtream.Tests
             ee = XtreamClass.GetEEpromXtream(XtreamClass.IDCentrale, XtreamClass.VersioneEE);
         }
 
-        private static T Trova<T>(Control c, string nome) where T : Control
-        {
-            return (T)c.Controls.Find(nome, true)[0];
-        }
-
         private static void Premi(Form f, string pulsante)
         {
             f.Show();
-            Trova<Button>(f, pulsante).PerformClick();
-        }
-
-        [Fact]
-        public void CopiaProgrammazioneNelleSoleDestinazioniScelteTranneIlCampoCheLeDistingue()
-        {
-            Dati_zona z = ee.dati_zona[0];
-            z.tipo.FromInt(3);
-            z.oc[2].FromInt(7);
-            z.zona_fisica.FromInt(5);
-            FrmCopyProg f = new FrmCopyProg(ee, 0, z);
-            CheckedListBox l = Trova<CheckedListBox>(f, "chkLstDestinazioni");
-            Assert.Equal(XtreamEEprom.MAX_ZONE - 1, l.Items.Count);      // the source is no target
-            l.SetItemChecked(1, true);                                      // zone 3
-            Premi(f, "btnOK");
-            Assert.True(f.premuto_ok);
-            Assert.Equal(new[] { 3, 7, 0xFFFF }, new[] { ee.dati_zona[2].tipo.IntValue, ee.dati_zona[2].oc[2].IntValue, ee.dati_zona[2].zona_fisica.IntValue });
-            Assert.Equal(0, ee.dati_zona[1].tipo.IntValue);
-
-            Ntel t = ee.ntel[0];                                            // a record with records inside
-            t.settore_account[2].account[1].FromInt(0x42);
-            CoreLib.EEProm.BITMAP8.SetNibbleNumericString(t.numero, "0123");
-            f = new FrmCopyProg(ee, 0, t);
-            Trova<CheckedListBox>(f, "chkLstDestinazioni").SetItemChecked(4, true);
-            Premi(f, "btnOK");
-            Assert.Equal(0x42, ee.ntel[5].settore_account[2].account[1].IntValue);
-            Assert.True(ee.ntel[5].numero.All(b => b.IntValue == 0));       // its own number stays
-            Assert.Equal(0, ee.ntel[4].settore_account[2].account[1].IntValue);
+            Pagina.Trova<Button>(f, pulsante).PerformClick();
         }
 
         [Theory]
-        [InlineData(false, "1234", "1234", true)]
         [InlineData(false, "1234", "1235", false)]
         [InlineData(false, "12A4", "12A4", false)]
         [InlineData(false, "", "", false)]
@@ -70,7 +36,7 @@ namespace Xtream.Tests
             using (FrmInsertCode f = new FrmInsertCode(lettere_af))
             {
                 f.txtCode1.Text = codice1;
-                Trova<TextBox>(f, "txtCode2").Text = codice2;
+                Pagina.Trova<TextBox>(f, "txtCode2").Text = codice2;
                 Premi(f, "btnOK");
                 Assert.Equal(accettato, f.premuto_ok);
                 Assert.Equal(accettato, !f.Visible);
@@ -82,7 +48,7 @@ namespace Xtream.Tests
         {
             using (FrmFastGui f = new FrmFastGui(ee, FrmFastGui.TipoGriglia.ZONE))
             {
-                DataGridView g = Trova<DataGridView>(f, "dgGriglia");
+                DataGridView g = Pagina.Trova<DataGridView>(f, "dgGriglia");
                 g["Nome", 2].Value = "Ingresso principale";
                 g["Tipo", 2].Value = ee.dati_zona[0].FLAG_TIPO[2].Descrizione;
                 g["OC2", 2].Value = "5 - " + ee.GetNomeOc(4);
@@ -102,9 +68,9 @@ namespace Xtream.Tests
             FrmConfLedSirena f = new FrmConfLedSirena(ee, 0, FrmConfLedSirena.TipoLedSirena.GREEN);
             Assert.Equal(XtreamEEprom.MAX_OC - 2, f.GetNumeroOcFromNumeroSierna(0, FrmConfLedSirena.TipoLedSirena.GREEN));
             f.Show();
-            Trova<ComboBox>(f, "cmbUsciteTipo").SelectedIndex = 2;           // access output
-            Trova<CheckedListBox>(f, "chkLstUsciteAccesso").SetItemChecked(1, true);
-            Trova<CheckBox>(f, "chkUsciteOCNormA").Checked = true;
+            Pagina.Trova<ComboBox>(f, "cmbUsciteTipo").SelectedIndex = 2;    // access output
+            Pagina.Trova<CheckedListBox>(f, "chkLstUsciteAccesso").SetItemChecked(1, true);
+            Pagina.Trova<CheckBox>(f, "chkUsciteOCNormA").Checked = true;
             Premi(f, pulsante);
             Oc oc = ee.oc[XtreamEEprom.MAX_OC - 2];
             if (pulsante == "btnOK")

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using CoreLib.EEProm;
 using Xtream.Windows;
@@ -27,41 +26,23 @@ namespace Xtream.Tests
         }
 
         /// <summary>
-        /// Does the action and pumps the UI until done (30 s at most). The code dialog gets the code twice and OK;
-        /// the other modal windows (message boxes) are answered Yes and their captions kept.
-        /// </summary>
-        private void Esegui(Action azione, Func<bool> fatto, string codice = null)
-        {
-            System.Windows.Forms.Timer risposte = new System.Windows.Forms.Timer { Interval = 100 };
-            risposte.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    FrmInsertCode ic = f as FrmInsertCode;
-                    if (ic == null)
-                    {
-                        messaggi.Add(f.Text);
-                        f.DialogResult = DialogResult.Yes;
-                        continue;
-                    }
-                    ic.txtCode1.Text = ic.Controls["txtCode2"].Text = codice;
-                    ((Button)ic.Controls["btnOK"]).PerformClick();
-                }
-            };
-            risposte.Start();
-            azione();
-            for (DateTime fine = DateTime.Now.AddSeconds(30); !fatto() && DateTime.Now < fine; Thread.Sleep(10))
-                Application.DoEvents();
-            risposte.Dispose();
-        }
-
-        /// <summary>
-        /// The code entered through FrmInsertCode by the button.
+        /// The code entered through FrmInsertCode by the button (twice, then OK); the message boxes met on the way are
+        /// answered Yes and their captions kept.
         /// </summary>
         private void Codice(string pulsante, string codice)
         {
-            bool chiuso = false;
-            Esegui(() => { p.C<Button>(pulsante).PerformClick(); chiuso = true; }, () => chiuso, codice);
+            Pagina.Esegui(() => p.C<Button>(pulsante).PerformClick(), null, f =>
+            {
+                FrmInsertCode ic = f as FrmInsertCode;
+                if (ic == null)
+                {
+                    messaggi.Add(f.Text);
+                    f.DialogResult = DialogResult.Yes;
+                    return;
+                }
+                ic.txtCode1.Text = ic.Controls["txtCode2"].Text = codice;
+                ((Button)ic.Controls["btnOK"]).PerformClick();
+            });
         }
 
         [Fact]
@@ -178,7 +159,7 @@ namespace Xtream.Tests
             p.C<CheckBox>("chkParUteRegolazione2").Checked = true;
             // From another page: X-user mode keeps three pages and shows the first, filled.
             p.Vai("tabPageTelefonico");
-            p.Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "Modalità X-user").PerformClick();
+            p.Menu("Modalità X-user");
             Application.DoEvents();
             TabControl pagine = p.C<TabControl>("tabControlMain");
             Assert.Equal(new[] { "tabPageParUtenti", "tabPageCodici", "tabPageProgOrario" }, pagine.TabPages.Cast<TabPage>().Select(t => t.Name));
@@ -204,12 +185,11 @@ namespace Xtream.Tests
         }
 
         /// <summary>
-        /// The duplicate check of a new code against the image's codes (user 1: 1234, installer: 5550): the same digits,
-        /// a last digit one away or the 9/0 pair are refused; another length, the code's own value and the access code
-        /// (out of the check) pass.
+        /// The duplicate check of a new code against the image's codes (user 1: 1234, installer: 5550): the same digits
+        /// or the 9/0 pair are refused (a last digit one away: Codici_UnCodiceUtente...); another length, the code's own
+        /// value and the access code (out of the check) pass.
         /// </summary>
         [Theory]
-        [InlineData("tabPageEX6", "btnSetCodeCliente", 1, "1233", false)]
         [InlineData("tabPageEX6", "btnSetCodeCliente", 1, "5559", false)]
         [InlineData("tabPageEX8", "btnSetCodeInstallatore", 0, "1234", false)]
         [InlineData("tabPageEX6", "btnSetCodeCliente", 1, "12345", true)]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CoreLib.Connections;
 using QSoft.QDB3;
@@ -36,42 +35,11 @@ namespace Xtream.Tests
         }
 
         /// <summary>
-        /// Does the action and pumps the UI until done (30 s at most). Each modal window shown meanwhile goes to the
-        /// answer, which closes it; with none, message boxes are answered with esito and their captions kept.
+        /// Pagina.Esegui; with no answer given, message boxes are answered with esito and their captions kept.
         /// </summary>
         private void Esegui(Action azione, Func<bool> fatto = null, Action<Form> risposta = null, DialogResult esito = DialogResult.Yes)
         {
-            using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                t.Tick += (o, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        if (risposta != null) { risposta(f); continue; }
-                        messaggi.Add(f.Text);
-                        f.DialogResult = esito;
-                    }
-                };
-                t.Start();
-                azione();
-                for (DateTime fine = DateTime.Now.AddSeconds(30); fatto != null && !fatto() && DateTime.Now < fine; Thread.Sleep(10))
-                    Application.DoEvents();
-            }
-        }
-
-        /// <summary>
-        /// Raises a control's event (Click, LostFocus, MouseDown...) as the user's action does.
-        /// </summary>
-        private static void Alza(Control c, string evento, EventArgs e = null)
-        {
-            typeof(Control).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
-        }
-
-        private static readonly MouseEventArgs Destro = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
-
-        private void Menu(string voce)
-        {
-            p.Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == voce).PerformClick();
+            Pagina.Esegui(azione, fatto, risposta ?? (f => { messaggi.Add(f.Text); f.DialogResult = esito; }));
         }
 
         /// <summary>
@@ -96,7 +64,7 @@ namespace Xtream.Tests
             p.Vai("tabPageXWeb");
             TextBox ip = p.C<TextBox>("txtIP");
             ip.Text = "192.168.1.10";
-            Alza(ip, "LostFocus");
+            Pagina.Alza(ip, "LostFocus");
             p.C<NumericUpDown>("numPortWeb").Value = 8080;
             p.C<CheckBox>("chkDhcp").Checked = true;
             p.Vai("tabPageTelecamere");
@@ -137,9 +105,9 @@ namespace Xtream.Tests
             p.Vai("tabPageXWeb");
             TextBox ip = p.C<TextBox>("txtIP");
             ip.Text = "10.0.0.1";
-            Alza(ip, "LostFocus");
+            Pagina.Alza(ip, "LostFocus");
             ip.Text = "10.0.0.300";                                           // not an address: the box shows the stored one
-            Alza(ip, "LostFocus");
+            Pagina.Alza(ip, "LostFocus");
             Assert.Equal("10.0.0.1", ip.Text);
             Pagina.Scegli(p.C<ComboBox>("cmbXWifiOpt"), "WPA2");                // security and network type share a byte
             Pagina.Scegli(p.C<ComboBox>("cmbXWifiReteType"), "SoftAP");
@@ -282,18 +250,18 @@ namespace Xtream.Tests
             });
             p.C<ListBox>("lstZoneLogiche").SelectedIndex = 4;
             Assert.True(ee.dati_zona[4].accensioni.GetAt(0) && p.C<CheckBox>("chkAccOnP1").Checked);
-            Esegui(() => Alza(p.C<CheckBox>("chkAccOnP1"), "MouseDown", Destro), risposta: f =>
+            Esegui(() => Pagina.Alza(p.C<CheckBox>("chkAccOnP1"), "MouseDown", Pagina.Destro), risposta: f =>
             {
                 CheckedListBox voci = (CheckedListBox)f.Controls["chkLstVoci"];
                 voci.SelectedIndex = 6;
-                Alza(voci, "DoubleClick");                                                      // shows zone 7 on the page
+                Pagina.Alza(voci, "DoubleClick");                                               // shows zone 7 on the page
                 f.DialogResult = DialogResult.Cancel;
             });
             Assert.Equal(6, p.C<ListBox>("lstZoneLogiche").SelectedIndex);
 
             p.Vai("tabPageTelecamere");
             CheckedListBox zone = p.C<CheckedListBox>("qChkTelecamereZone");
-            Alza(zone, "MouseDown", Destro);
+            Pagina.Alza(zone, "MouseDown", Pagina.Destro);
             Voce(zone, "selezionaTuttoToolStripMenuItem").PerformClick();
             Assert.True(ee.dati_zona.All(z => z.trg_zona_telecamere.GetAt(0)));
             Voce(zone, "invertiSelezioneToolStripMenuItem").PerformClick();
@@ -302,21 +270,21 @@ namespace Xtream.Tests
             string nomi = Path.Combine("Languages", "IT.117.1.realtimeString.xml");
             Directory.CreateDirectory("Languages");
             File.Delete(nomi);
-            Esegui(() => Alza(p.C<Label>("lbl_esporta_nomi"), "Click"));
+            Esegui(() => Pagina.Alza(p.C<Label>("lbl_esporta_nomi"), "Click"));
             Assert.Equal(new[] { "Esportazione ok" }, messaggi);
             Assert.Contains("<nome>Ingresso [Zona 1]</nome>", File.ReadAllText(nomi));
             File.Delete(nomi);
 
-            Menu("Debug EEPROM");
+            p.Menu("Debug EEPROM");
             p.Vai("tabPageInstall");
             p.Vai("tabPageEX13");
             Assert.True(p.C<Label>("lblDebugEEprom").Visible);
-            Alza(p.C<Label>("lblDebugEEprom"), "Click");                                        // the tree takes the page's place
+            Pagina.Alza(p.C<Label>("lblDebugEEprom"), "Click");                                 // the tree takes the page's place
             Assert.Null(p.Ctrl);
             TreeNode tipo = ((TreeView)p.Main.Controls.Find("albero", true).Single()).Nodes.Cast<TreeNode>().First(n => n.Text == "dati_zona")
                 .Nodes.Cast<TreeNode>().First(n => n.Text == "[2]").Nodes.Cast<TreeNode>().First(n => n.Text.StartsWith("tipo "));
             Assert.EndsWith("(" + ee.dati_zona[2].tipo.IntValue + ")", tipo.Text);
-            Menu("Programmazione");
+            p.Menu("Programmazione");
             Assert.NotNull(p.Ctrl);
         }
 
@@ -369,7 +337,7 @@ namespace Xtream.Tests
 
             p.Vai("tabPageTelecamere");
             CheckedListBox zone = p.C<CheckedListBox>("qChkTelecamereZone");
-            Alza(zone, "MouseDown", Destro);
+            Pagina.Alza(zone, "MouseDown", Pagina.Destro);
             ToolStripItem da = Voce(zone, "toolStripTextBoxDa"), a = Voce(zone, "toolStripTextBoxA");
             da.Text = "3";
             a.Text = "6";
@@ -415,10 +383,10 @@ namespace Xtream.Tests
             porta.Value = 8080;
             Assert.Equal(System.Drawing.Color.Blue, porta.ForeColor);                          // changed, not yet sent
             TabControl pagine = p.C<TabControl>("tabControlMain");
-            Esegui(() => Menu("Sincronizza ora"), () => pagine.Enabled);
+            Esegui(() => p.Menu("Sincronizza ora"), () => pagine.Enabled);
             Assert.Equal(p.EEprom.xethernet.port_web.ToByteArray(), InCentrale(p.EEprom.xethernet.port_web).Item2);
 
-            Esegui(() => Menu("Termina spot"));
+            Esegui(() => p.Menu("Termina spot"));
             Assert.Equal(new[] { "Programmazione SPOT conclusa" }, messaggi);
             Assert.Equal(new[] { InCentrale(p.EEprom.xethernet.port_web).Item1.ToString() }, RigheSpot());
             Assert.DoesNotContain("SPOT MODE", p.Main.LblTitleBar.Text);
@@ -434,7 +402,7 @@ namespace Xtream.Tests
                 p.C<NumericUpDown>("numPortWeb").Value = risposta == DialogResult.Yes ? 81 : 82;
                 CoreLib.EEProm.BITMAP_N porta = p.EEprom.xethernet.port_web;
                 messaggi.Clear();
-                Esegui(() => Menu("Termina spot"), esito: risposta);                            // "send them now?" then the result
+                Esegui(() => p.Menu("Termina spot"), esito: risposta);                            // "send them now?" then the result
                 Assert.Equal(risposta == DialogResult.Yes, porta.ToByteArray().SequenceEqual(InCentrale(porta).Item2));  // No: not sent
                 Assert.Equal(new[] { "Modifiche non salvate in centrale", "Programmazione SPOT conclusa" }, messaggi);
                 Assert.Equal(InCentrale(porta).Item1.ToString(), RigheSpot().Last());            // what the panel holds
@@ -446,7 +414,7 @@ namespace Xtream.Tests
             p.C<NumericUpDown>("numPortWeb").Value = 83;
             Collegamento.GetConnection().Disconnect();                                          // the panel is unplugged
             messaggi.Clear();
-            Esegui(() => Menu("Termina spot"));
+            Esegui(() => p.Menu("Termina spot"));
             Assert.Equal(new[] { "Errore sincronizzazione" }, messaggi);
             Assert.Equal(2, RigheSpot().Count);
         }

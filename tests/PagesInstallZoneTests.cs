@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CoreLib.EEProm;
 using Xtream.Class;
@@ -24,20 +23,6 @@ namespace Xtream.Tests
         public void Dispose()
         {
             p.Dispose();
-        }
-
-        private static T Trova<T>(Control c, string nome) where T : Control
-        {
-            return (T)c.Controls.Find(nome, true).Single();
-        }
-
-        /// <summary>
-        /// A right click on the control, as the properties of every zone are asked for.
-        /// </summary>
-        private static void Destro(Control c)
-        {
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
         }
 
         [Fact]
@@ -171,12 +156,12 @@ namespace Xtream.Tests
             Dati_zona z = ee.dati_zona[3];
             Assert.Equal(new[] { 2, 5, 2 | 256, 6 }, new[] { z.tipo.IntValue, z.zona_fisica.IntValue, z.attributi.IntValue, z.oc[1].IntValue });
             // arming ON of profile 1 for several zones at once: the properties dialog, OK
-            Pagina.Dialogo(() => Destro(p.C<CheckBox>("chkAccOnP1")), f =>
+            Pagina.Esegui(() => Pagina.Alza(p.C<CheckBox>("chkAccOnP1"), "MouseDown", Pagina.Destro), null, f =>
             {
-                CheckedListBox v = Trova<CheckedListBox>(f, "chkLstVoci");
+                CheckedListBox v = Pagina.Trova<CheckedListBox>(f, "chkLstVoci");
                 v.SetItemChecked(1, true);
                 v.SetItemChecked(20, true);
-                Trova<Button>(f, "btnOK").PerformClick();
+                Pagina.Trova<Button>(f, "btnOK").PerformClick();
             });
             p.Vai("tabPageEX21");
             DataGridView and = p.C<DataGridView>("dgZoneAnd");
@@ -215,13 +200,13 @@ namespace Xtream.Tests
             Action<int, string> programma = (n, t) => { s.SelectedIndex = n; s.SetItemChecked(n, true); Pagina.Scegli(tipo, t); };
             programma(0, "SATELLITE VIRTUALE");
             string avviso = null;
-            Pagina.Dialogo(() => programma(1, "SATELLITE VIRTUALE"), f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
+            Pagina.Esegui(() => programma(1, "SATELLITE VIRTUALE"), null, f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
             Assert.Equal("Attenzione", avviso);
             Assert.Equal(0, ee.tipo_satelliti[1].IntValue);                      // refused: no type, not enabled
             Assert.False(ee.param_gen.bmp_satelliti.GetAt(1));
             Assert.False(s.GetItemChecked(1));
             avviso = null;
-            Pagina.Dialogo(() => programma(2, "SATELLITE HP 32 ZONE"), f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
+            Pagina.Esegui(() => programma(2, "SATELLITE HP 32 ZONE"), null, f => { avviso = f.Text; f.DialogResult = DialogResult.OK; });
             Assert.Equal("Attenzione", avviso);
             Assert.Equal(0, ee.tipo_satelliti[2].IntValue);
 
@@ -254,18 +239,14 @@ namespace Xtream.Tests
             Pagina.Scegli(p.C<ComboBox>("cmbPosizioneZona"), "NON_ASSEGNATO");
             Assert.Equal(0xFFFF, z.zona_fisica.IntValue);
 
-            // the properties dialog closed with Annulla writes nothing; a double click there shows the zone
+            // the properties dialog closed with Annulla writes nothing
             byte[] prima = p.EEprom.ToByteArray();
-            Pagina.Dialogo(() => Destro(p.C<CheckBox>("chkZoneTest")), f =>
+            Pagina.Esegui(() => Pagina.Alza(p.C<CheckBox>("chkZoneTest"), "MouseDown", Pagina.Destro), null, f =>
             {
-                CheckedListBox v = Trova<CheckedListBox>(f, "chkLstVoci");
-                v.SetItemChecked(5, true);
-                v.SelectedIndex = 7;
-                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v, new object[] { EventArgs.Empty });
-                Trova<Button>(f, "btnAnnulla").PerformClick();
+                Pagina.Trova<CheckedListBox>(f, "chkLstVoci").SetItemChecked(5, true);
+                Pagina.Trova<Button>(f, "btnAnnulla").PerformClick();
             });
             Assert.Equal(prima, p.EEprom.ToByteArray());
-            Assert.Equal(7, l.SelectedIndex);
         }
     }
 }

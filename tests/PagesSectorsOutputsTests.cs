@@ -190,10 +190,10 @@ namespace Xtream.Tests
             Pagina.Scegli(p.C<ComboBox>("cmbSirParTon1"), "4");
             p.C<CheckBox>("chkSirTamper").Checked = true;
             Tempo(p.C<QTime>("qTimeTempoSirena"), 45, false);
-            Pagina.Dialogo(() => p.C<Button>("btnSirCfgLedR").PerformClick(), f =>
+            Pagina.Esegui(() => p.C<Button>("btnSirCfgLedR").PerformClick(), null, f =>
             {
-                Pagina.Scegli((ComboBox)f.Controls.Find("cmbUsciteTipo", true).Single(), "Allarme");
-                ((Button)f.Controls.Find("btnOK", true).Single()).PerformClick();
+                Pagina.Scegli(Pagina.Trova<ComboBox>(f, "cmbUsciteTipo"), "Allarme");
+                Pagina.Trova<Button>(f, "btnOK").PerformClick();
             });
             XtreamEEprom ee = p.EEprom;
             int led = XtreamEEprom.MAX_OC - 1 - 2 * 8;                         // red LED of the ninth siren

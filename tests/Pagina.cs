@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xtream.EEprom;
@@ -41,7 +42,23 @@ namespace Xtream.Tests
         /// </summary>
         public T C<T>(string nome) where T : Control
         {
-            return (T)Ctrl.Controls.Find(nome, true).Single();
+            return Trova<T>(Ctrl, nome);
+        }
+
+        /// <summary>
+        /// The control inside c with that designer name.
+        /// </summary>
+        public static T Trova<T>(Control c, string nome) where T : Control
+        {
+            return (T)c.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>
+        /// Clicks the item of the main window's menu.
+        /// </summary>
+        public void Menu(string voce)
+        {
+            Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == voce).PerformClick();
         }
 
         /// <summary>
@@ -79,38 +96,40 @@ namespace Xtream.Tests
         /// </summary>
         public void Allinea(string voce)
         {
-            Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == voce).PerformClick();
-            Control sync = Main.Controls.Find("btnSync", true).Single().Parent;
+            Menu(voce);
+            Control sync = Trova<Control>(Main, "btnSync").Parent;
             while (!(sync is ctrlSyncEEprom)) sync = sync.Parent;
-            sync.Controls.Find("txtCodiceAcc", true).Single().Text = "123456";
-            sync.Controls.Find("txtCodiceProg", true).Single().Text = "654321";
-            using (System.Windows.Forms.Timer risposte = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                risposte.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
-                risposte.Start();
-                ((Button)sync.Controls.Find("btnSync", true).Single()).PerformClick();
-                for (DateTime fine = DateTime.Now.AddSeconds(30); Ctrl == null && DateTime.Now < fine; Thread.Sleep(10))
-                    Application.DoEvents();
-            }
+            Trova<Control>(sync, "txtCodiceAcc").Text = "123456";
+            Trova<Control>(sync, "txtCodiceProg").Text = "654321";
+            Esegui(() => Trova<Button>(sync, "btnSync").PerformClick(), () => Ctrl != null, f => f.DialogResult = DialogResult.Yes);
             if (Ctrl == null) throw new TimeoutException(voce);
         }
 
         /// <summary>
-        /// Does the action; the modal window it opens is handed to the answer, which closes it.
+        /// Does the action and pumps the UI until fatto (30 s at most; with no fatto, until the action returns); each
+        /// modal window shown meanwhile is handed to the answer, which closes it.
         /// </summary>
-        public static void Dialogo(Action azione, Action<Form> risposta)
+        public static void Esegui(Action azione, Func<bool> fatto, Action<Form> risposta)
         {
             using (System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                t.Tick += (o, e) =>
-                {
-                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
-                    if (f != null) { t.Stop(); risposta(f); }
-                };
+                t.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(risposta);
                 t.Start();
                 azione();
+                for (DateTime fine = DateTime.Now.AddSeconds(30); fatto != null && !fatto() && DateTime.Now < fine; Thread.Sleep(10))
+                    Application.DoEvents();
             }
         }
+
+        /// <summary>
+        /// Raises a control's event (Click, LostFocus, MouseDown...) as the user's action does; Destro is a right click.
+        /// </summary>
+        public static void Alza(Control c, string evento, EventArgs e = null)
+        {
+            typeof(Control).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
+        }
+
+        public static readonly MouseEventArgs Destro = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
 
         public void Dispose()
         {

@@ -45,20 +45,7 @@ namespace Xtream.Tests
         /// </summary>
         private void Attendi(Action azione, Func<bool> fatto)
         {
-            System.Windows.Forms.Timer risposte = new System.Windows.Forms.Timer { Interval = 100 };
-            risposte.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    messaggi.Add(f.Text);
-                    f.DialogResult = DialogResult.No;
-                }
-            };
-            risposte.Start();
-            azione();
-            for (DateTime fine = DateTime.Now.AddSeconds(30); !fatto() && DateTime.Now < fine; Thread.Sleep(10))
-                Application.DoEvents();
-            risposte.Dispose();
+            Pagina.Esegui(azione, fatto, f => { messaggi.Add(f.Text); f.DialogResult = DialogResult.No; });
         }
 
         /// <summary>
@@ -129,11 +116,14 @@ namespace Xtream.Tests
         [Fact]
         public void AggiornaIlFirmwareDiUnSensoreRadio()
         {
-            // The panel: satellite 1 a radio receiver (code 112233); zone 1 its sensor 3, an infrared (code 445566);
-            // zone 2 its sensor 4, of no type (code 778899). The PC reads it.
-            XtreamEEprom ee = XtreamClass.GetEEpromXtream(117, 512);
+            // The panel: satellite 1 a two-way radio receiver (code 112233) with bank 1; zone 1 its sensor 3, an
+            // infrared (code 445566); zone 2 its sensor 4, of no type (code 778899); output 6 module 3 of bank 1, a
+            // relay module (code AABBCC). The PC reads it.
+            XtreamEEpromV2 ee = (XtreamEEpromV2)XtreamClass.GetEEpromXtream(117, 512);
             ee.param_gen.bmp_satelliti.SetAt(0, true);
-            ee.tipo_satelliti[0].IntValue = 8;
+            ee.tipo_satelliti[0].IntValue = 9;
+            ee.DOM_banchi[0].IntValue = 1;
+            ee.oc[5].DOM_sel.IntValue = (1 << 5) + 2;
             ee.dati_zona[0].zona_fisica.IntValue = GestoreZone.GetIndirizzoFisico(GestoreZone.PosizioniZona.SATELLITE, 1, 3, false);
             ee.dati_zona[1].zona_fisica.IntValue = GestoreZone.GetIndirizzoFisico(GestoreZone.PosizioniZona.SATELLITE, 1, 4, false);
             byte[] memoria = new byte[96928];
@@ -141,6 +131,8 @@ namespace Xtream.Tests
             new byte[] { 0x11, 0x22, 0x33 }.CopyTo(memoria, 92480);
             new byte[] { 0x44, 0x55, 0x66, 0x77, 0x88, 0x99 }.CopyTo(memoria, 93440 + 6);
             memoria[95232 + 2] = 1;
+            memoria[95232 + 1536 + 2] = XtreamEEpromV2.TIPO_DOM_2_REL1F;
+            new byte[] { 0xAA, 0xBB, 0xCC }.CopyTo(memoria, 90112 + 2 * 3);
             File.WriteAllBytes(Path.Combine(main.CONFIG_PATH, "Centrale.bin"), memoria);
             File.WriteAllBytes(Path.Combine(main.CONFIG_PATH, "FirmwareRadio.bin"), new byte[2048]);
             XtreamEEprom pc = XtreamClass.GetEEpromXtream(117, 512);
@@ -150,7 +142,8 @@ namespace Xtream.Tests
             Attendi(() => { }, () => Campo<Label>(f, "lblNomeFile").Text == "FirmwareRadio.bin");
             Campo<ComboBox>(f, "cmbTipoSat").SelectedIndex = 0;
             ComboBox dispositivi = Campo<ComboBox>(f, "cmbDispo");
-            Assert.Equal(new[] { "Infrarosso - Sensore 3 - Zona 1" }, dispositivi.Items.Cast<object>().Select(i => i.ToString()));
+            Assert.Equal(new[] { "Infrarosso - Sensore 3 - Zona 1", XtreamClass.GetNomiModuliDOM()[XtreamEEpromV2.TIPO_DOM_2_REL1F] + " - " +
+                pc.GetNomeOc(5) + " (Banco 1 Modulo 3)" }, dispositivi.Items.Cast<object>().Select(i => i.ToString()));
             dispositivi.SelectedIndex = 0;
             Attendi(() => Invoca(f, "btnGo_Click"), () => messaggi.Count > 0);
             Assert.Equal(new[] { "Esito OK" }, messaggi);

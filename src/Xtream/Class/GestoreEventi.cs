@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace Xtream.Class
@@ -36,12 +35,9 @@ namespace Xtream.Class
         private void Set(Control c, string evento, Delegate handler)
         {
             UnSet(c, evento);
-            EventInfo ei = c.GetType().GetEvent(evento);
-            // The handler is bound to the event's own delegate type (QTrackBar declares its own).
-            Delegate d = Delegate.CreateDelegate(ei.EventHandlerType, handler.Target, handler.Method);
-            ei.AddEventHandler(c, d);
+            c.GetType().GetEvent(evento).AddEventHandler(c, handler);
             if (!eventi.ContainsKey(c)) eventi[c] = new Dictionary<string, Delegate>();
-            eventi[c][evento] = d;
+            eventi[c][evento] = handler;
         }
 
         private void UnSet(Control c, string evento)

@@ -34,13 +34,11 @@ namespace Xtream.Class
             posizione = PosizioniZona.NON_ASSEGNATO;
             numero = 0;
             morsetto = 0;
-            doppio = zonaFisica >= 0 && (zonaFisica & ZONA_DOPPIA) != 0;
+            doppio = false;
             int z = zonaFisica & ~ZONA_DOPPIA;
             if (zonaFisica < 0 || z >= PrimoSatellite + XtreamEEprom.MAX_SATELLITI * MORSETTI_SATELLITE)
-            {
-                doppio = false;
                 return false;
-            }
+            doppio = (zonaFisica & ZONA_DOPPIA) != 0;
             if (z < PrimaTastiera)
             {
                 posizione = PosizioniZona.CENTRALE;

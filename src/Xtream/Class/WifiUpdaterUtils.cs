@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Xtream.Class
 {
     /// <summary>
@@ -24,14 +26,7 @@ namespace Xtream.Class
             /// </summary>
             public bool IsValidCode()
             {
-                if (code == null || code.Length != 3) return false;
-                bool zero = true, ff = true;
-                foreach (byte b in code)
-                {
-                    zero &= b == 0;
-                    ff &= b == 0xFF;
-                }
-                return !zero && !ff;
+                return code != null && code.Length == 3 && code.Any(b => b != 0) && code.Any(b => b != 0xFF);
             }
         }
 

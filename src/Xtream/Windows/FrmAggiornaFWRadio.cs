@@ -442,7 +442,7 @@ namespace Xtream.Windows
                 {
                     var xt = (XtreamEEpromV2)eeprom;
                     var doms = xt.getDomOcIndexArray();
-                    var nBanco = xt.GetBancoIdFromSat(sat);
+                    var nBanco = xt.GetBancoIdFromSat(sat + 1) + 1;
                     //id logici modulo derivably fixed (potrebbe non essere presente ovviamente)
                     byte[] fixedAddr = xt.GetDatiSensoriAsArray();
                     foreach (var dom in doms)

@@ -51,7 +51,7 @@ namespace Xtream.Windows
             {
                 righe = XtreamEEprom.MAX_UTENTI;
                 ParametriUtente[] u = eeprom.parametriUtente;
-                // Users from MAX_STRINGHE_UTENTI on have no name; a code is shown only where the settings allow it.
+                // Users from MAX_STRINGHE_UTENTI on have no name; a code is shown only with SHOW_USERCODES.
                 Testo("Nome", i => i < XtreamEEprom.MAX_STRINGHE_UTENTI ? eeprom.stringhe_person.utente[i] : null);
                 if (XtreamClass.SHOW_USERCODES)
                     Colonna(new DataGridViewTextBoxColumn(), "Codice", i => BITMAP8.GetCrossNibbleNumericString(eeprom.codici_utente.utente[i].cifre), null);
@@ -64,7 +64,7 @@ namespace Xtream.Windows
                 righe = XtreamEEprom.MAX_OC;
                 Oc[] o = eeprom.oc;
                 Testo("Nome", i => eeprom.stringhe_person.oc[i]);
-                Scelta("Tipologia uscita", i => o[i].categoria, eeprom is XtreamEEpromV2 ? o[0].FLAG_CATEGORIA_V2 : o[0].FLAG_CATEGORIA);
+                Scelta("Tipologia uscita", i => o[i].categoria, o[0].FLAG_CATEGORIA);
                 Bit("Normalmente attivo", i => o[i].parametri2, 0);
                 Bit("Comunica stato OC", i => o[i].voc_param, 15);
             }

@@ -114,13 +114,15 @@ namespace Xtream.Windows
         }
 
         /// <summary>
-        /// The image becomes the current one.
+        /// The image becomes the current one. A sync page that changes the image's version goes on with it and
+        /// shows it when it ends (OnSync).
         /// </summary>
         public void SetEEprom(XtreamEEprom eeprom)
         {
             EEprom = eeprom;
             LoadLabelEEprom(eeprom);
-            MostraProgrammazione(null);
+            if (pnlPagina.Controls.Count == 0 || !(pnlPagina.Controls[0] is ctrlSyncEEprom))
+                MostraProgrammazione(null);
         }
 
         /// <summary>
@@ -183,18 +185,7 @@ namespace Xtream.Windows
         /// </summary>
         private void OnSync(ctrlSyncEEprom.TipoEvento evento, ProtocolloA4 pa4)
         {
-            if (evento == ctrlSyncEEprom.TipoEvento.SYNC_DOWN_OK || evento == ctrlSyncEEprom.TipoEvento.SYNC_UP_OK)
-                XtreamClass.SetNewEEprom(EEprom);
-            else if (evento == ctrlSyncEEprom.TipoEvento.SPOT_READY)
-                ApriSpot(pa4);
-        }
-
-        /// <summary>
-        /// Spot mode is ready on pa4 with the panel's image in EEprom: the programming page opens in spot mode.
-        /// </summary>
-        private void ApriSpot(ProtocolloA4 pa4)
-        {
-            MostraProgrammazione(pa4);
+            MostraProgrammazione(evento == ctrlSyncEEprom.TipoEvento.SPOT_READY ? pa4 : null);
         }
     }
 }

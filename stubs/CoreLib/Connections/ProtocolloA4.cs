@@ -17,8 +17,7 @@ namespace CoreLib.Connections
     public enum ReciveStatus
     {
         COMPLETED,
-        ERROR,
-        ABORTED
+        ERROR
     }
 
     public class ProtocolloA4
@@ -306,7 +305,6 @@ namespace CoreLib.Connections
                             byte[] blocco = annullata ? null : pa4.LeggiBlocco(p.Key + o, n, timeout);
                             if (blocco == null)
                             {
-                                stato = annullata ? ReciveStatus.ABORTED : ReciveStatus.ERROR;
                                 string errore = annullata ? null : " Errore lettura indirizzo " + (p.Key + o);
                                 Notifica(() => onError?.Invoke(errore));
                                 return;

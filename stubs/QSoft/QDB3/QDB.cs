@@ -10,10 +10,9 @@ namespace QSoft.QDB3
     public class QDB
     {
         /// <summary>
-        /// The database file and the schema applied when it is new (set at the start from the settings).
+        /// The database file (set at the start from the settings); a new one gets the tables of Xtream.sql beside the program.
         /// </summary>
         public static string FileDatabase = "Xtream.db";
-        public static string FileSchema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xtream.sql");
 
         private readonly SqliteConnection connessione;
         private SqliteCommand comando;
@@ -26,7 +25,7 @@ namespace QSoft.QDB3
             connessione.Open();
             if (nuovo)
             {
-                SetQuery(File.ReadAllText(FileSchema));
+                SetQuery(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Xtream.sql")));
                 Esegui();
             }
         }

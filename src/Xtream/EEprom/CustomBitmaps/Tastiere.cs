@@ -34,15 +34,14 @@ namespace Xtream.EEprom.CustomBitmaps
             "Annuncio allarmi", "Annuncio guasti", "Ascolto ambientale", "Interfono", "Segreteria");
         public readonly BITMAP16[] FLAG_ASSOCIAZIONE_LED = Valori<VALORI_FUNZIONE_LED>("Nessuna", "Settore acceso", "Settore spento",
             "Settore in allarme", "Uscita attiva", "Uscita non attiva");
-        public readonly BITMAP16[] FLAG_OPERAZIONE_TASTI = Valori<VALORI_FUNZIONE_TASTI>("Nessuna", "Accendi settore", "Spegni settore",
-            "Inverti settore", "Attiva uscita", "Disattiva uscita", "Impulso uscita", "Indietro", "Avanti", "Incremento", "Decremento")
-            .Where(b => b.IntValue != (int)VALORI_FUNZIONE_TASTI.SCENARI_ON).ToArray();
-        public readonly BITMAP16[] FLAG_OPERAZIONE_TASTI_V2 = Valori<VALORI_FUNZIONE_TASTI>("Nessuna", "Accendi settore",
-            "Spegni settore", "Inverti settore", "Attiva uscita", "Disattiva uscita", "Impulso uscita", "Indietro", "Avanti",
-            "Incremento", "Decremento", "Scenario");
+        public readonly BITMAP16[] FLAG_OPERAZIONE_TASTI = Valori<VALORI_FUNZIONE_TASTI>(tasti);
+        public readonly BITMAP16[] FLAG_OPERAZIONE_TASTI_V2 = Valori<VALORI_FUNZIONE_TASTI>(tasti.Concat(new[] { "Scenario" }).ToArray());
         public readonly BITMAP8[] FLAG_OPZ_INSER_MODO_CMD = Opzioni<BITMAP8>(new[] { "Tastiera", "Attivatore" });
         public readonly BITMAP8[] FLAG_OPZ_INSER = Opzioni<BITMAP8>(new[] { "Accensione senza codice", "Spegnimento con codice",
             "Segnalazione acustica", "Segnalazione luminosa" }, 2, 4, 8, 16);
+
+        static readonly string[] tasti = { "Nessuna", "Accendi settore", "Spegni settore", "Inverti settore", "Attiva uscita",
+            "Disattiva uscita", "Impulso uscita", "Indietro", "Avanti", "Incremento", "Decremento" };
 
         /// <summary>
         /// The options of an enumeration of functions, in the order of its values.
