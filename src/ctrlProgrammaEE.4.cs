@@ -433,9 +433,12 @@ namespace Xtream.Windows.Panels
             for (int i = 0; i < nomi.Length; i++) nomi[i] = _TL("And Zone numero") + " " + (i + 1).ToString();
             this.FillDataGridLabel(this.dgZoneAnd, 0, nomi);
             // 32767 and 15 are passed through unchanged to the grid fill helpers.
+            this.dgZoneAnd.CellValueChanged -= dgZoneAnd_CellValueChanged;
             this.FillDataGridComboBox(this.dgZoneAnd, 1, eeprom._PRIMA_CMB_ZONE_DOPPIA, eeprom._FLAG_TIPO_ZONE_DOPPIE_NO_TUTTE, 32767);
-            this.FillDataGridComboBox(this.dgZoneAnd, 2, eeprom._SECONDA_CMB_ZONE_DOPPIA, eeprom._FLAG_TIPO_ZONE_DOPPIE);
+            this.FillDataGridComboBox(this.dgZoneAnd, 2, eeprom._SECONDA_CMB_ZONE_DOPPIA, eeprom._FLAG_TIPO_ZONE_DOPPIE, 32767);
             this.FillDataGridChekBox(this.dgZoneAnd, 3, eeprom._PRIMA_CMB_ZONE_DOPPIA, 15);
+            for (int i = 0; i < XtreamEEprom.MAX_COPPIE_AND; i++) this.LoadZonaDirezionale(i);
+            this.dgZoneAnd.CellValueChanged += dgZoneAnd_CellValueChanged;
         }
 
 

@@ -338,11 +338,14 @@ namespace Xtream.Windows.Panels
 					chkZoneInMD.Checked = true;
 					return;
 				}
-				// Returns right after clearing the checkbox, without refreshing the combos.
+				// The checkbox is cleared without its handler, which would give the zone a new position:
+				// the group is usable again and the combos below show the stored one.
 				if (chkZoneInMD.Checked)
 				{
+					chkZoneInMD.CheckedChanged -= ChkZoneInMD_CheckedChanged;
 					chkZoneInMD.Checked = false;
-					return;
+					if (this.isEEpromV2()) chkZoneInMD.CheckedChanged += ChkZoneInMD_CheckedChanged;
+					groupBox37.Enabled = true;
 				}
 			}
 			gestEventi.AddParametro(cmbPosizioneZona, "STOP_EVENTI", true);

@@ -579,7 +579,7 @@ namespace Xtream.Windows.Panels
         private TextBox txtZonaStringaCentrale;
         private NumericUpDown numTelOpzLimitatoreSms;
         private Label labelLimitSms;
-        private Label lbl_esporta_nomi;
+        public Label lbl_esporta_nomi;
         private QCheckedListBox chkLstTastParA600;
         private RadioButton rdbInstCambioOraAuto;
         private Dotnetrix.Controls.TabControlEX tabSubSettori;

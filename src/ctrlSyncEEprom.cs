@@ -458,8 +458,7 @@ namespace Xtream.Windows.Panels
       }
 
 
-      // The label carries one extra "]" after "segmenti".
-      row_read_bchunk = AddRowToDataGrid(_TL("Lettura EEProm centrale") + " [" + seg_da_scaricare.Count.ToString() + "] " + _TL("segmenti") + "]");
+      row_read_bchunk = AddRowToDataGrid(_TL("Lettura EEProm centrale") + " [" + seg_da_scaricare.Count.ToString() + "] " + _TL("segmenti"));
 
       //ho il dictionary dei segmenti che devo richiedere...richiedo adesso i pacchetti
       reciveD = new ProtocolloA4.ReciveData(pa4, pa4.GetConnection().ReceiveTimeout, false, seg_da_scaricare, new ProtocolloA4.ReciveData.OnProgress(OnRequestData_Progess), new ProtocolloA4.ReciveData.OnEndedBytes(OnRequestData_End), new ProtocolloA4.ReciveData.OnError(OnRequestData_Error));

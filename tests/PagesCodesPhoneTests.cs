@@ -72,6 +72,7 @@ namespace Xtream.Tests
         {
             p.Vai("tabPageTelefonico");
             p.C<ListBox>("lstNTel").SelectedIndex = 1;
+            Assert.Equal("", p.C<TextBox>("txtNumTelNTel").Text);                              // a new image: no number
             p.C<TextBox>("txtNumTelNTel").Text = "0212345678";
             Pagina.Scegli(p.C<ComboBox>("cmbNetlProto"), "Vocale");
             Pagina.Scegli(p.C<ComboBox>("cmbNtelInter"), "GSM");

@@ -267,6 +267,10 @@ namespace Xtream.Tests
             Voce(zone, "invertiSelezioneToolStripMenuItem").PerformClick();
             Assert.True(ee.dati_zona.All(z => !z.trg_zona_telecamere.GetAt(0)));
 
+            p.Menu("Debug EEPROM");
+            p.Vai("tabPageInstall");
+            p.Vai("tabPageEX13");
+            Assert.True(p.C<Label>("lblDebugEEprom").Visible && p.C<Label>("lbl_esporta_nomi").Visible);
             string nomi = Path.Combine("Languages", "IT.117.1.realtimeString.xml");
             Directory.CreateDirectory("Languages");
             File.Delete(nomi);
@@ -274,18 +278,13 @@ namespace Xtream.Tests
             Assert.Equal(new[] { "Esportazione ok" }, messaggi);
             Assert.Contains("<nome>Ingresso [Zona 1]</nome>", File.ReadAllText(nomi));
             File.Delete(nomi);
-
-            p.Menu("Debug EEPROM");
-            p.Vai("tabPageInstall");
-            p.Vai("tabPageEX13");
-            Assert.True(p.C<Label>("lblDebugEEprom").Visible);
             Pagina.Alza(p.C<Label>("lblDebugEEprom"), "Click");                                 // the tree takes the page's place
             Assert.Null(p.Ctrl);
             TreeNode tipo = ((TreeView)p.Main.Controls.Find("albero", true).Single()).Nodes.Cast<TreeNode>().First(n => n.Text == "dati_zona")
                 .Nodes.Cast<TreeNode>().First(n => n.Text == "[2]").Nodes.Cast<TreeNode>().First(n => n.Text.StartsWith("tipo "));
             Assert.EndsWith("(" + ee.dati_zona[2].tipo.IntValue + ")", tipo.Text);
-            p.Menu("Programmazione");
-            Assert.NotNull(p.Ctrl);
+            p.Menu("Debug EEPROM");                                                             // the page comes back
+            Assert.True(p.C<Label>("lblDebugEEprom").Visible);
         }
 
         [Fact]
@@ -315,7 +314,7 @@ namespace Xtream.Tests
             Esegui(() => p.C<Button>("btnCopyOc").PerformClick(), risposta: primo);
             p.Vai("tabPageTelefonico");
             Esegui(() => p.C<Button>("btnCopyTel").PerformClick(), risposta: primo);
-            Assert.Equal(new[] { 0x11, fisica, 0, 8, 0, 3, 0 }, new CoreLib.EEProm.BITMAP_N[] { ee.dati_zona[1].attributi, ee.dati_zona[1].zona_fisica, ee.dati_zona[2].attributi,
+            Assert.Equal(new[] { 0x11, fisica, 0, 8, 0, 3, 0xFF }, new CoreLib.EEProm.BITMAP_N[] { ee.dati_zona[1].attributi, ee.dati_zona[1].zona_fisica, ee.dati_zona[2].attributi,
                 ee.oc[1].categoria, ee.oc[1].DOM_sel, ee.ntel[1].param, ee.ntel[1].numero[0] }.Select(b => b.IntValue));
         }
 

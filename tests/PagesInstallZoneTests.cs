@@ -163,10 +163,19 @@ namespace Xtream.Tests
                 v.SetItemChecked(20, true);
                 Pagina.Trova<Button>(f, "btnOK").PerformClick();
             });
+            p.Vai("tabPageInstall");                                             // the zone page again, zone 4 named
+            p.Vai("tabPageZone");
             p.Vai("tabPageEX21");
             DataGridView and = p.C<DataGridView>("dgZoneAnd");
             and[1, 0].Value = "Zona 2";
-            and[2, 0].Value = "Zona 7";
+            and[2, 0].Value = "Zona 4";
+            and[3, 0].Value = true;                                              // direction: bit 15 of both halves
+            and[2, 0].Value = "Zona 7";                                          // kept when the second zone changes
+            and[1, 1].Value = "Zona 4";
+            and[2, 1].Value = "Tutte";
+            Assert.True(and[3, 1].ReadOnly);
+            Assert.Equal(new[] { 0x8002, 0x8007, 4, 0x7FFF }, new[] { ee._PRIMA_CMB_ZONE_DOPPIA[0], ee._SECONDA_CMB_ZONE_DOPPIA[0],
+                ee._PRIMA_CMB_ZONE_DOPPIA[1], ee._SECONDA_CMB_ZONE_DOPPIA[1] }.Select(b => b.IntValue));
             p.Vai("tpZoneSensRadio");
             Assert.Equal(new[] { "Satellite 1 - Sensore 3 - Zona 11" }, p.C<ListBox>("lstZoneLogicheW").Items.Cast<object>().Select(o => o.ToString()));
             Pagina.Scegli(p.C<ComboBox>("cmbTipoSensoreRadio"), "Doppia tecnologia");
@@ -184,7 +193,10 @@ namespace Xtream.Tests
             Assert.True(p.C<CheckBox>("chkZoneA600_1").Checked);
             Assert.Equal(7m, p.C<NumericUpDown>("numZoneOc2").Value);
             p.Vai("tabPageEX21");
-            Assert.Equal(new object[] { "Zona 2", "Zona 7" }, new[] { p.C<DataGridView>("dgZoneAnd")[1, 0].Value, p.C<DataGridView>("dgZoneAnd")[2, 0].Value });
+            and = p.C<DataGridView>("dgZoneAnd");
+            Assert.Equal(new object[] { "Zona 2", "Zona 7", true, "Zona 4", "Tutte" }, new[] { and[1, 0], and[2, 0], and[3, 0], and[1, 1], and[2, 1] }
+                .Select(c => c.Value));
+            Assert.True(and[3, 1].ReadOnly);
             p.Vai("tpZoneSensRadio");
             Assert.Equal("Doppia tecnologia", p.C<ComboBox>("cmbTipoSensoreRadio").Text);
             Assert.Equal("50%", p.C<ComboBox>("cmbZoneWSensMicro").Text);
@@ -231,6 +243,9 @@ namespace Xtream.Tests
             Assert.False(p.C<GroupBox>("groupBox37").Enabled);
             l.SelectedIndex = 4;
             Assert.False(md.Checked);
+            Assert.True(p.C<GroupBox>("groupBox37").Enabled);                   // looking at a zone leaves its position
+            Assert.Equal(0xFFFF, p.EEprom.dati_zona[4].zona_fisica.IntValue);
+            Assert.Equal("NON_ASSEGNATO", p.C<ComboBox>("cmbPosizioneZona").Text);
             l.SelectedIndex = 3;
             Assert.True(md.Checked);
             md.Checked = false;                                                  // back to its own terminal

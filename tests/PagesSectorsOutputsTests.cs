@@ -274,8 +274,8 @@ namespace Xtream.Tests
             XtreamEEprom ee = p.EEprom;
             p.Vai("tabPageTemporizzazioni");
             NumericUpDown sopravvivenza = p.C<NumericUpDown>("numTempiSopravv");
-            Assert.Equal(40m, sopravvivenza.Value);                          // below its minimum: shown at 40, the image untouched
-            Assert.Equal(0, ee.tempi.tempo_sopravvivenza.IntValue);
+            Assert.Equal(40m, sopravvivenza.Value);                          // a new image holds its minimum
+            Assert.Equal(40, ee.tempi.tempo_sopravvivenza.IntValue);
             Assert.False(p.C<QTime>("qTimeIngresso1").Controls.OfType<RadioButton>().First().Visible);   // no "Bistabile" here
             Tempo(p.C<QTime>("qTimeIngresso1"), 30, true);
             Tempo(p.C<QTime>("qTimeUscita2"), 20, false);

@@ -103,12 +103,22 @@ namespace Xtream.EEprom
         public XtreamEEprom()
         {
             Alloca("", bitmaps);
-            // none: no terminal, receiver slot free, no output, no user, no sector
+            // none: no terminal, receiver slot free, no output, no user, no sector; no digits (first nibble F): no
+            // number, PIN or code
             foreach (BITMAP_N b in dati_zona.Select(z => (BITMAP_N)z.zona_fisica).Concat(sat_tcm).Concat(dati_zona.SelectMany(z => z.oc))
                 .Concat(parametriProfiloUtente.SelectMany(p => new[] { p.oc, p.oc_emerg })).Concat(tastiere_lcd.SelectMany(t => new[] { t.oc1, t.oc2 }))
                 .Concat(paramInswcpu.SelectMany(p => new[] { p.oc1, p.oc2 })).Concat(ntel.Select(n => n.utente))
-                .Concat(ntel.SelectMany(n => n.settore_account.Select(a => a.settore))))
+                .Concat(ntel.SelectMany(n => n.settore_account.Select(a => a.settore))).Concat(ntel.SelectMany(n => n.numero))
+                .Concat(ntelCreditoSIM_A).Concat(ntelCreditoSIM_B).Concat(ntelCreditoSIM_X).Concat(parTelGlobali.ntelTelegestione)
+                .Concat(pin_a).Concat(pin_b).Concat(pin_x).Concat(codici_utente.utente.SelectMany(c => c.cifre))
+                .Concat(codici_servizio.installatore.cifre).Concat(codici_servizio.comunicazione.cifre))
                 b.SetONE();
+            // the least that the programming page takes
+            foreach (BITMAP_N b in ntel.Select(n => (BITMAP_N)n.tentativi).Concat(dati_zona.Select(z => z.num_impulsi))
+                .Concat(new BITMAP_N[] { parTelGlobali.ripetizioni, email.port, dramevan_manager.portA, dramevan_manager.portB }))
+                b.FromInt(1);
+            tempi.tempo_sopravvivenza.FromInt(0x28);
+            param_fire.i_sensori.FromInt(5);
         }
 
         /// <summary>
@@ -117,13 +127,14 @@ namespace Xtream.EEprom
         public virtual int Versione { get { return 256; } }
 
         /// <summary>
-        /// The choices of the AND zones: none, every zone (not for the first zone of a pair), the zones by name.
+        /// The choices of the AND zones: none, every zone (not for the first zone of a pair), the zones by number. The
+        /// page's grid keeps the texts of its first load, so they don't follow the zones' names.
         /// </summary>
         public BITMAP16[] _FLAG_TIPO_ZONE_DOPPIE
         {
             get
             {
-                return Opzioni<BITMAP16>(new[] { "Nessuna", "Tutte" }.Concat(Enumerable.Range(0, MAX_ZONE).Select(GetNomeZona)).ToArray(),
+                return Opzioni<BITMAP16>(new[] { "Nessuna", "Tutte" }.Concat(Enumerable.Range(1, MAX_ZONE).Select(i => "Zona " + i)).ToArray(),
                     new[] { 0, 0x7FFF }.Concat(Enumerable.Range(1, MAX_ZONE)).ToArray());
             }
         }

@@ -12,7 +12,7 @@ namespace Xtream.EEprom
     /// </summary>
     public class XtreamEEpromV2 : XtreamEEprom
     {
-        public const int MAX_BANCHI_DOM = 4, MODULI_BANCO = 32, MAX_MODULI_DOM = MAX_BANCHI_DOM * MODULI_BANCO, MAX_STANZE = 32,
+        public const int MAX_BANCHI_DOM = 4, MODULI_BANCO = 32, MAX_MODULI_DOM = MAX_BANCHI_DOM * MODULI_BANCO, MAX_STANZE = 28,
             MAX_SCENARI = 64, MAX_BLOCCHI_REGOLE = 32, MAX_REGOLE_BLOCCO = 16;
 
         /// <summary>

@@ -79,7 +79,9 @@ namespace Xtream.Windows
             {
                 if (programmazione == null || programmazione.IsDisposed)
                     MostraProgrammazione(null);
-                programmazione.lblDebugEEprom.Visible = true;
+                else if (programmazione.Parent == null)
+                    MostraPagina(programmazione);
+                programmazione.lblDebugEEprom.Visible = programmazione.lbl_esporta_nomi.Visible = true;
             });
             mnuSyncNow = AggiungiMenu("Sincronizza ora", (o, e) => programmazione.SyncNow());
             mnuFineSpot = AggiungiMenu("Termina spot", (o, e) => MostraProgrammazione(null));
