@@ -134,7 +134,7 @@ namespace Xtream.EEprom
         {
             get
             {
-                return Opzioni<BITMAP16>(new[] { "Nessuna", "Tutte" }.Concat(Enumerable.Range(1, MAX_ZONE).Select(i => "Zona " + i)).ToArray(),
+                return Opzioni<BITMAP16>(new[] { "Nessuna", "Tutte" }.Concat(Enumerable.Range(0, MAX_ZONE).Select(i => Nome(null, "Zona", i))).ToArray(),
                     new[] { 0, 0x7FFF }.Concat(Enumerable.Range(1, MAX_ZONE)).ToArray());
             }
         }
