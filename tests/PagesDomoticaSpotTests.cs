@@ -401,6 +401,7 @@ namespace Xtream.Tests
                 p.C<NumericUpDown>("numPortWeb").Value = risposta == DialogResult.Yes ? 81 : 82;
                 CoreLib.EEProm.BITMAP_N porta = p.EEprom.xethernet.port_web;
                 messaggi.Clear();
+                Pagina.Alza(p.C<Label>("lblDebugEEprom"), "Click");                               // the EEPROM tree takes the spot page's place
                 Esegui(() => p.Menu("Termina spot"), esito: risposta);                            // "send them now?" then the result
                 Assert.Equal(risposta == DialogResult.Yes, porta.ToByteArray().SequenceEqual(InCentrale(porta).Item2));  // No: not sent
                 Assert.Equal(new[] { "Modifiche non salvate in centrale", "Programmazione SPOT conclusa" }, messaggi);

@@ -134,8 +134,9 @@ namespace Xtream.Windows
         private void MostraProgrammazione(ProtocolloA4 pa4)
         {
             AggiornaTitolo();
-            programmazione = pa4 == null ? new ctrlProgrammaEE(EEprom) : new ctrlProgrammaEE(EEprom, pa4);
-            MostraPagina(programmazione);
+            ctrlProgrammaEE pagina = pa4 == null ? new ctrlProgrammaEE(EEprom) : new ctrlProgrammaEE(EEprom, pa4);
+            MostraPagina(pagina);
+            programmazione = pagina;
             mnuSyncNow.Visible = mnuFineSpot.Visible = pa4 != null;
         }
 
@@ -153,10 +154,13 @@ namespace Xtream.Windows
         }
 
         /// <summary>
-        /// Shows a job's page in place of the current one.
+        /// Shows a job's page in place of the current one; the programming page that the EEPROM tree took out of the
+        /// window goes with the tree.
         /// </summary>
         private void MostraPagina(Control pagina)
         {
+            if (programmazione != null && programmazione != pagina && programmazione.Parent == null && !programmazione.IsDisposed)
+                programmazione.Dispose();
             foreach (Control c in pnlPagina.Controls)
                 c.Dispose();
             pnlPagina.Controls.Clear();
