@@ -118,7 +118,8 @@ namespace Xtream.Tests
         {
             // The panel: satellite 1 a two-way radio receiver (code 112233) with bank 1; zone 1 its sensor 3, an
             // infrared (code 445566); zone 2 its sensor 4, of no type (code 778899); output 6 module 3 of bank 1, a
-            // relay module (code AABBCC). The PC reads it.
+            // relay module (code AABBCC). Satellite 2 is wired, satellite 3 the second receiver (code 123456), zone 3 its
+            // sensor 1, an infrared (code 010203). The PC reads it.
             XtreamEEpromV2 ee = (XtreamEEpromV2)XtreamClass.GetEEpromXtream(117, 512);
             ee.param_gen.bmp_satelliti.SetAt(0, true);
             ee.tipo_satelliti[0].IntValue = 9;
@@ -126,6 +127,11 @@ namespace Xtream.Tests
             ee.oc[5].DOM_sel.IntValue = (1 << 5) + 2;
             ee.dati_zona[0].zona_fisica.IntValue = GestoreZone.GetIndirizzoFisico(GestoreZone.PosizioniZona.SATELLITE, 1, 3, false);
             ee.dati_zona[1].zona_fisica.IntValue = GestoreZone.GetIndirizzoFisico(GestoreZone.PosizioniZona.SATELLITE, 1, 4, false);
+            ee.param_gen.bmp_satelliti.SetAt(1, true);
+            ee.tipo_satelliti[1].IntValue = 1;
+            ee.param_gen.bmp_satelliti.SetAt(2, true);
+            ee.tipo_satelliti[2].IntValue = 9;
+            ee.dati_zona[2].zona_fisica.IntValue = GestoreZone.GetIndirizzoFisico(GestoreZone.PosizioniZona.SATELLITE, 3, 1, false);
             byte[] memoria = new byte[96928];
             ee.ToByteArray().CopyTo(memoria, 0);
             new byte[] { 0x11, 0x22, 0x33 }.CopyTo(memoria, 92480);
@@ -133,6 +139,9 @@ namespace Xtream.Tests
             memoria[95232 + 2] = 1;
             memoria[95232 + 1536 + 2] = XtreamEEpromV2.TIPO_DOM_2_REL1F;
             new byte[] { 0xAA, 0xBB, 0xCC }.CopyTo(memoria, 90112 + 2 * 3);
+            new byte[] { 0x12, 0x34, 0x56 }.CopyTo(memoria, 92480 + 24);
+            new byte[] { 0x01, 0x02, 0x03 }.CopyTo(memoria, 93440 + 72 * 3);
+            memoria[95232 + 2 * 48] = 1;
             File.WriteAllBytes(Path.Combine(main.CONFIG_PATH, "Centrale.bin"), memoria);
             File.WriteAllBytes(Path.Combine(main.CONFIG_PATH, "FirmwareRadio.bin"), new byte[2048]);
             XtreamEEprom pc = XtreamClass.GetEEpromXtream(117, 512);
@@ -148,6 +157,9 @@ namespace Xtream.Tests
             Attendi(() => Invoca(f, "btnGo_Click"), () => messaggi.Count > 0);
             Assert.Equal(new[] { "Esito OK" }, messaggi);
             Assert.Equal(100, Campo<ProgressBar>(f, "pbUpdating").Value);
+            // The second receiver's sensors: their codes are the second block of the radio table.
+            Campo<ComboBox>(f, "cmbTipoSat").SelectedIndex = 1;
+            Assert.Equal(new[] { "Infrarosso - Sensore 1 - Zona 3" }, dispositivi.Items.Cast<object>().Select(i => i.ToString()));
             f.Dispose();
         }
     }

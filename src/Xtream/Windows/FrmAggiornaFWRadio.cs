@@ -428,7 +428,7 @@ namespace Xtream.Windows
                         {
                             var dispoTxt = dicNomiSensori[tipoSensore];
                             var header = dispoTxt + " - " + _TL("Sensore") + " " + numSat;
-                            var infoDispositivo = GetInfoDispositivo(zona_logica, sat);
+                            var infoDispositivo = GetInfoDispositivo(zona_logica, radioId);
                             if (infoDispositivo != null && infoDispositivo.IsValidCode())
                             {
                                 cmbDispo.Items.Add(new CmbItem(infoDispositivo, header + " - " + eeprom.GetNomeZona(zona_logica)));
