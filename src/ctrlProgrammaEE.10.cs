@@ -64,7 +64,7 @@ namespace Xtream.Windows.Panels {
                 int rowIndex = e.RowIndex;
                 int colunaIndex = e.ColumnIndex;
 
-                if (colunaIndex == 0)
+                if (colunaIndex == 0 || rowIndex < 0)
                     return;
 
                 // Allocazione struttura
@@ -282,7 +282,7 @@ namespace Xtream.Windows.Panels {
         /// </summary>
         private void dgZoneRele_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e) {
             // Se utente clicca tasto destro
-            if (e.Button == MouseButtons.Right && e.ColumnIndex > 0) {
+            if (e.Button == MouseButtons.Right && e.ColumnIndex > 0 && e.RowIndex >= 0) {
                 // Righa & Colonna cella
                 int rowIndex = e.RowIndex;
                 int colunaIndex = e.ColumnIndex;
@@ -333,7 +333,7 @@ namespace Xtream.Windows.Panels {
         /// </summary>
         private void dgZoneSirene_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e) {
             // Se utente clicca tasto destro
-            if (e.Button == MouseButtons.Right && e.ColumnIndex > 0) {
+            if (e.Button == MouseButtons.Right && e.ColumnIndex > 0 && e.RowIndex >= 0) {
                 // Righa & Colonna cella
                 int rowIndex = e.RowIndex;
                 int colunaIndex = e.ColumnIndex;
