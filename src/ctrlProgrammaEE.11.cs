@@ -363,14 +363,14 @@ namespace Xtream.Windows.Panels
 					if(flag.IntValue == 0x0E00 || flag.IntValue == 0xF00 )
 					{
 						// If the stored low byte is outside the range of the newly chosen
-						// function, the word is set to 0 before the box is filled.
+						// function, the parameter byte is set to 0 before the box is filled.
 						if((eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].IntValue & 0xFF) >= nmax)
-								eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].FromInt(0);
+								eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].FromInt(eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].IntValue & 0xFF00);
 						FillNumericUD(numud, eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb], 0, nmax, 0xFF, 0, false);
 					}else
 					{
 						if((eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].IntValue & 0xFF) >= nmax)
-								eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].FromInt(0);
+								eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].FromInt(eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb].IntValue & 0xFF00);
 						FillNumericUD(numud, eeprom.parametriProfiloUtente[iprofilo].f_tcm[icb], 1, nmax, 0xFF, 0, true);
 					}
 				}

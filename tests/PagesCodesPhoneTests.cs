@@ -151,6 +151,7 @@ namespace Xtream.Tests
             p.C<CheckedListBox>("chkLstProfiliUtenteOpzioni2").SetItemChecked(1, true);
             p.C<ComboBox>("cmbCodiciStatoStettori").SelectedIndex = 1;
             p.Vai("tabPageEX19");
+            p.EEprom.parametriProfiloUtente[3].f_tcm[1].IntValue = 0x8100;     // enabled panic: shown, kept
             p.C<ListBox>("lstProfiloTcm").SelectedIndex = 3;
             Pagina.Scegli(p.C<ComboBox>("cmbTcmF1"), "Attiva uscita");
             p.C<NumericUpDown>("numTcmF1").Value = 5;
@@ -174,7 +175,7 @@ namespace Xtream.Tests
 
             p.ScriviRileggi();
             var prof = p.EEprom.parametriProfiloUtente[3];
-            Assert.Equal(new[] { 2, 2, 0x8204 }, new[] { prof.opzioni[1].IntValue, prof.opzioni[3].IntValue, prof.f_tcm[0].IntValue });
+            Assert.Equal(new[] { 2, 2, 0x8204, 0x8100 }, new[] { prof.opzioni[1].IntValue, prof.opzioni[3].IntValue, prof.f_tcm[0].IntValue, prof.f_tcm[1].IntValue });
             Assert.Equal(0x30, p.EEprom.scadenzaSIM_XGSM485.IntValue);
             Assert.Equal(0x80, p.EEprom.parametriUtente[4].attributi.IntValue);
             p.Vai("tabPageCodici");
