@@ -131,6 +131,7 @@ namespace Xtream.Windows.Panels
                 // runs as an edit.
                 if ((this.cmbNetlProto.SelectedItem != null) && (((int) ((CmbItem) this.cmbNetlProto.SelectedItem).chiave) == 7))
                 {
+                    this.cmbNtelInter.Enabled = true;
                     if ((this.cmbNtelInter.SelectedIndex != 1) && ((this.cmbNtelInter.SelectedIndex != 4) && (this.cmbNtelInter.SelectedIndex != 5)))
                     {
                         this.cmbNtelInter.SelectedIndex = 1;
@@ -189,7 +190,7 @@ namespace Xtream.Windows.Panels
                     this.groupBox31.Enabled = true;
                     this.ShowAccountVocale(ntel);
                 }
-                else if (((int) ((CmbItem) this.cmbNetlProto.SelectedItem).chiave) == 0)
+                else if ((this.cmbNetlProto.SelectedItem != null) && (((int) ((CmbItem) this.cmbNetlProto.SelectedItem).chiave) == 0))
                 {
                     this.groupBox31.Enabled = false;
                 }
@@ -643,6 +644,7 @@ namespace Xtream.Windows.Panels
             BITMAP8 bitmapProtocollo = (BITMAP8) new BITMAP8().FromInt(protocollo);
             if ((this.cmbNetlProto.SelectedItem != null) && (((int) ((CmbItem) this.cmbNetlProto.SelectedItem).chiave) == 7))
             {
+                this.cmbNtelInter.Enabled = true;
                 if ((this.cmbNtelInter.SelectedIndex != 1) && ((this.cmbNtelInter.SelectedIndex != 4) && (this.cmbNtelInter.SelectedIndex != 5)))
                 {
                     this.cmbNtelInter.SelectedIndex = 1;

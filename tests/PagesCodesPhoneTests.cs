@@ -220,6 +220,8 @@ namespace Xtream.Tests
         public void Telefonico_InterfacciaEProtocolloInUnByteEdEventiUnBitANumero()
         {
             p.Vai("tabPageTelefonico");
+            p.EEprom.ntel[8].intf_prot.IntValue = 0xFF;                         // unprogrammed: no protocol of the list
+            p.C<ListBox>("lstNTel").SelectedIndex = 8;
             p.C<ListBox>("lstNTel").SelectedIndex = 9;
             ComboBox protocollo = p.C<ComboBox>("cmbNetlProto"), interfaccia = p.C<ComboBox>("cmbNtelInter");
             Pagina.Scegli(interfaccia, "LAN");
@@ -228,6 +230,9 @@ namespace Xtream.Tests
             Pagina.Scegli(protocollo, "Telegestione");
             Assert.Equal(0x04, p.EEprom.ntel[9].intf_prot.IntValue);
             Assert.False(interfaccia.Enabled);
+            Pagina.Scegli(protocollo, "SIA IP");                                // interfaces 1, 4 and 5: chosen again
+            Assert.Equal(0x17, p.EEprom.ntel[9].intf_prot.IntValue);
+            Assert.True(interfaccia.Enabled);
             p.C<CheckBox>("chkTelEv_batteria").Checked = true;
             Assert.Equal(new[] { 0, 2, 0, 0 }, p.EEprom.eventi_ntel.batteria.Select(b => b.IntValue));
             Assert.False(p.C<TextBox>("txtNumTelEmail").Enabled);
