@@ -348,12 +348,12 @@ namespace Xtream.Windows.Panels
                             s = s.Trim().Replace("\t", " ").ToUpper();
                             if ((s != ""))
                             {
-                                if (s.Split(' ').Length >= 2)
+                                if (s.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length >= 2)
                                 {
-                                    int id = QSoft.QConvert.GetIntOrZero(s.Split(' ')[0]);
+                                    int id = QSoft.QConvert.GetIntOrZero(s.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0]);
                                     // Only the second field is kept, so a word containing spaces
                                     // is cut at the first space.
-                                    string descrizione = s.Split(' ')[1].Trim();
+                                    string descrizione = s.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1].Trim();
                                     // Lines whose first field is not a positive number, such as
                                     // headers or comments, are skipped.
                                     if (id > 0)
