@@ -430,7 +430,7 @@ namespace Xtream.Windows.Panels
                 // A leap year is used so that 29/02 is included among the 366 date entries.
                 for(DateTime Periodo = new DateTime(2016,1,1); Periodo.Year == 2016; Periodo = Periodo.AddDays(1))
                 {
-                    string v = Periodo.ToString("dd/MM");
+                    string v = Periodo.ToString("dd/MM", System.Globalization.CultureInfo.InvariantCulture);
                     c.Items.Add(v);
                     if(v == old)
                         c.Value = v;

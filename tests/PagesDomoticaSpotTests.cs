@@ -212,8 +212,14 @@ namespace Xtream.Tests
                 regole[2, regole.NewRowIndex].Value = "Zona aperta";                            // the new row: Mono keeps nothing
                 regole.Rows.Add();
                 regole.Rows.Add();
-                regole[2, 0].Value = "Data dal";
-                regole[3, 0].Value = "15/08";                                                   // month in the high byte
+                System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");    // a culture that writes dates with dots
+                try
+                {
+                    regole[2, 0].Value = "Data dal";
+                    regole[3, 0].Value = ((DataGridViewComboBoxCell)regole[3, 0]).Items[new DateTime(2016, 8, 15).DayOfYear - 1];  // month in the high byte
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
                 regole[2, 1].Value = "Attiva uscita";
                 regole[3, 1].Value = "3";                                                       // output 3, stored from 0
                 Esegui(() => p.Vai("tabPageSubTermo"), esito: risposta);
