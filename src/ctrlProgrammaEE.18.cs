@@ -588,10 +588,10 @@ namespace Xtream.Windows.Panels
         }
         private void FillDataGridChekBox(DataGridView dgv, int numeroColonna, BITMAP_N bitmap)
         {
-            // One row per byte of the bitmap, with row i testing bit i. A 2-byte bitmap gives rows
-            // for bits 0 and 1.
-            BITMAP_N[] flag = new BITMAP_N[bitmap.ByteCount];
-            for (int i = 0; i < bitmap.ByteCount; i++)
+            // One row per bit of the bitmap, with row i testing bit i. A 2-byte bitmap gives rows
+            // for bits 0 to 15.
+            BITMAP_N[] flag = new BITMAP_N[bitmap.ByteCount * 8];
+            for (int i = 0; i < bitmap.ByteCount * 8; i++)
             {
                 flag[i] = new BITMAP_N(bitmap.ByteCount * 8);
                 flag[i].SetAt(i, true);
