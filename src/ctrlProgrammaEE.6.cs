@@ -361,6 +361,7 @@ namespace Xtream.Windows.Panels
             {
                 // Bit 4 of param[0] is set only in automatic mode. Disabled mode also zeroes both
                 // change dates.
+                if (eeprom.param_gen.param[0].GetAt(4)) AddToSync(eeprom.param_gen.param[0], rdbInstCambioOraDiabilita);
                 eeprom.param_gen.param[0].SetAt(4, false);
                 // Each field is queued only when its value really changes, which keeps unchanged
                 // fields out of the sync.
@@ -388,9 +389,11 @@ namespace Xtream.Windows.Panels
             if (rdbInstCambioOraAuto.Checked)
             {
                 eeprom.param_gen.param[0].SetAt(4, true);
+                AddToSync(eeprom.param_gen.param[0], rdbInstCambioOraDiabilita);
             }
             if (rdbInstCambioOraManuale.Checked)
             {
+                if (eeprom.param_gen.param[0].GetAt(4)) AddToSync(eeprom.param_gen.param[0], rdbInstCambioOraDiabilita);
                 eeprom.param_gen.param[0].SetAt(4, false);
                 pnlInstCambioOraMan.Enabled = true;
                 // The flag is turned on before saving, because SalvaInstallCambioOraManuale

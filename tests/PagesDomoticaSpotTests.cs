@@ -415,6 +415,14 @@ namespace Xtream.Tests
             }
             Assert.Equal(2, RigheSpot().Count);
 
+            // Automatic daylight saving chosen alone is a change not yet sent.
+            p.Allinea("Spot");
+            p.C<RadioButton>("rdbInstCambioOraAuto").Checked = true;
+            messaggi.Clear();
+            Esegui(() => p.Menu("Termina spot"));
+            Assert.Equal(new[] { "Modifiche non salvate in centrale", "Programmazione SPOT conclusa" }, messaggi);
+            Assert.Equal(0x10, InCentrale(p.EEprom.param_gen.param[0]).Item2[0] & 0x10);
+
             p.Allinea("Spot");
             p.Vai("tabPageXWeb");
             p.C<NumericUpDown>("numPortWeb").Value = 83;
@@ -422,7 +430,7 @@ namespace Xtream.Tests
             messaggi.Clear();
             Esegui(() => p.Menu("Termina spot"));
             Assert.Equal(new[] { "Errore sincronizzazione" }, messaggi);
-            Assert.Equal(2, RigheSpot().Count);
+            Assert.Equal(3, RigheSpot().Count);
         }
     }
 }
