@@ -737,9 +737,8 @@ namespace Xtream.Windows.Panels
       // OnRequestData_End tells them apart.
       if (currentOp == SyncOperations.DOWNLOAD)
       {
-        // The count is read before the null check in the else branch, so a null result throws
-        // here.
-        if (result.Count == current_eeprom.NumeroSegmenti(pa4.DimensioneSegmento))
+        // A null result goes to the else branch, which reports it without the counts.
+        if (result != null && result.Count == current_eeprom.NumeroSegmenti(pa4.DimensioneSegmento))
         {
           SetStatusString(row_getcrc, true);
           crc_list = result;
@@ -760,8 +759,8 @@ namespace Xtream.Windows.Panels
       }
       else if (currentOp == SyncOperations.UPLOAD)
       {
-        Console.WriteLine("Lette " + result.Count + " coppie segmento/crc");
-        if (result.Count == current_eeprom.NumeroSegmenti(pa4.DimensioneSegmento))
+        Console.WriteLine("Lette " + result?.Count + " coppie segmento/crc");
+        if (result != null && result.Count == current_eeprom.NumeroSegmenti(pa4.DimensioneSegmento))
         {
           SetStatusString(row_getcrc, true);
           crc_list = result;
@@ -777,7 +776,7 @@ namespace Xtream.Windows.Panels
       }
       else if (currentOp == SyncOperations.ONLINE)
       {
-        if (result.Count == current_eeprom.NumeroSegmenti(pa4.DimensioneSegmento))
+        if (result != null && result.Count == current_eeprom.NumeroSegmenti(pa4.DimensioneSegmento))
         {
           SetStatusString(row_getcrc, true);
           crc_list = result;
