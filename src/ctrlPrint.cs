@@ -3065,13 +3065,13 @@ namespace Xtream.Windows.Panels
                             line = line.Trim().Replace("\t", " ").ToUpper();
                             // A line needs at least a number and a word. Blank lines and lines
                             // with only one token are skipped.
-                            if (line == "" || line.Split(' ').Length < 2) continue;
+                            if (line == "" || line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length < 2) continue;
                             // A key that cannot be parsed comes back as 0 and is then dropped by
                             // the key <= 0 test below.
-                            Int32 key = QConvert.GetIntOrZero(line.Split(' ')[0]);
+                            Int32 key = QConvert.GetIntOrZero(line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[0]);
                             // Only the second space-separated token is kept as the word. Any
                             // further tokens on the line are ignored.
-                            String value = line.Split(' ')[1].Trim();
+                            String value = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)[1].Trim();
                             if (key <= 0) continue;
                             // With duplicate numbers, the first line in the file wins.
                             if (dic.ContainsKey(key)) continue;
