@@ -3247,8 +3247,8 @@ namespace Xtream.Windows.Panels
         /// <summary>
         /// Converts a bitmap to an int for display. Without oc_style it returns the raw value, or
         /// the value ANDed with mask when mask is zero or more. With oc_style the number is
-        /// one-based: a value that is all ones once GetNOT is applied gives 0, and any other value
-        /// gives value + 1. For an 8-bit field, 0xFF gives 0, 0x00 gives 1 and 0x04 gives 5. A
+        /// one-based: a value whose bits (under the mask, if any) are all ones gives 0, and any other
+        /// value gives value + 1. For an 8-bit field, 0xFF gives 0, 0x00 gives 1 and 0x04 gives 5. A
         /// negative mask, -1 by default, means no mask.
         /// </summary>
         private int GetIntValue(CoreLib.EEProm.BITMAP_N bmp, bool oc_style, int mask)
@@ -3271,7 +3271,7 @@ namespace Xtream.Windows.Panels
                 {
                     // With a mask, only the masked bits are tested for all-ones, and the masked
                     // value + 1 is what gets printed.
-                    if (bmp.GetAND(bmp_mask).GetNOT().IntValue == 0) return 0;
+                    if (bmp.GetNOT().GetAND(bmp_mask).IntValue == 0) return 0;
                     else return bmp.GetAND(bmp_mask).IntValue + 1;
                 }
                 else

@@ -46,9 +46,15 @@ namespace Xtream.Tests
                 QPage p = new QPrint(false).InsertPage();
                 Sezione(c, "PrintDatiCliente", p);
                 Sezione(c, "PrintDatiInstallazione", p);
+                ee.param_gen.bmp_tastiere_lcd.SetAt(0, true);
+                ee.tastiere_lcd[0].associazioneLed[0].IntValue = 0x1FFF;      // LED on a sector not chosen: number 0
+                ee.tastiere_lcd[0].associazioneLed[1].IntValue = 0x2004;
+                Sezione(c, "PrintDatiTastiere", p);
                 List<string> testi = Testi(p);
                 Assert.Contains("Rossi Mario", testi);
                 Assert.Contains(testi, s => s.Trim() == "MAGAZZINO NORD");
+                Assert.Contains("Settore acceso 0", testi);
+                Assert.Contains("Settore spento 5", testi);
             }
             finally { File.Delete(QDB.FileDatabase); }
         }
